@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using OpenMobilityManager.Messaging.Private;
-using OpenMobilityManager.Messaging.Errors;
 
 
 namespace DesktopIntegration.Adapter

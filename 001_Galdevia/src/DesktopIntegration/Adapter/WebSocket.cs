@@ -11,367 +11,424 @@ using System.Net.Security;
 
 namespace DesktopIntegration.Adapter
 {
-    public class WebSocket
-    {
-        Uri mUrl;
-        TcpClient mClient;
-        NetworkStream mStream;
-        bool handshakeComplete = false;
-        Dictionary<string, string> mHeaders;
-        SslStream fSslStream = null;
-        bool isSecuredmode = false;
-        byte[] NonFragmentedData = null;
-        public WebSocket(Uri url)
-        {
-            mUrl = url;
-            string schema = mUrl.Scheme;
-            
-            if (!(schema == "ws" || schema == "wss"))
-                throw new WebSocketServiceException("Unsupported protocol: " + schema, WebSocketServiceExceptionType.UnsupportedProtocol);
-        }
 
-        public void SetHeaders(Dictionary<string, string> headers)
-        {
-            mHeaders = headers;
-        }
+     /// <summary>
+     /// A minimal client for Web Socket communication over ws and wss.
+     /// </summary>
+     public class WebSocket
+     {
+         private Uri mUrl;
+         private TcpClient mClient;
+         private NetworkStream mStream;
+         private Boolean handshakeComplete = false;
+         private Dictionary<String, String> mHeaders = null;
 
-        public bool Connect()
-        {
-            string data = string.Empty;
+         // ssl support
+         System.Net.Security.SslStream fSslStream;
+         private bool isSecuredmode;
 
-            string host = mUrl.DnsSafeHost;
-            string uri = mUrl.PathAndQuery;
+         private byte[] NonFragmentedData;
 
-            string origin = "http://" + host;
-            mClient = CreateSocket(mUrl);
+         /// <summary>constructor</summary>
+         /// <param name="url">ws-URL for WebSocket server to connect to</param>
+         public WebSocket(Uri url)
+         {
+             mUrl = url;
+             String protocol = mUrl.Scheme;
+             if (!protocol.Equals("ws") && !protocol.Equals("wss"))
+                 throw new WebSocketServiceException("Unsupported protocol: " + protocol, WebSocketServiceExceptionType.UnsupportedProtocol);
+         }
 
-            if (mUrl.Scheme == "wss")
-            {
-                isSecuredmode = true;
-                
-                ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Utilities.CertificateValidationCallback);
-                ServicePointManager.Expect100Continue = false;
-                
-                fSslStream = new SslStream(mClient.GetStream(), false,
-                        new RemoteCertificateValidationCallback(Utilities.CertificateValidationCallback),
-                        null);
-
-                fSslStream.AuthenticateAsClient(host);
-            }
-            else
-            {
-                isSecuredmode = false;
-                mStream = mClient.GetStream();
-            }
-
-            if (mClient != null
-                && mClient.Client != null
-                && mClient.Client.RemoteEndPoint != null
-                && mClient.Client.RemoteEndPoint is IPEndPoint)
-            {
-                int port = ((IPEndPoint)mClient.Client.RemoteEndPoint).Port;
-
-                if (port != 80)
-                    host += ":" + port;
-            }
-
-            var sb = new System.Text.StringBuilder();
-
-            if (mHeaders != null)
-            {
-                foreach (var header in mHeaders)
-                {
-                    sb.Append(header.Key + ": " + header.Value + "\r\n");
-                    break;
-                }
-            }
-
-            data = "GET " + uri + " HTTP/1.1\r\n"
-                + "Sec-WebSocket-Version: 13\r\nUpgrade: WebSocket\r\nConnection: Upgrade\r\n"
-                    + "Host: " + host + "\r\n"
-                    + "Origin: " + origin + "\r\n"
-                    + sb.ToString() + "\r\n";
-
-            byte[] dataByte = System.Text.Encoding.UTF8.GetBytes(data);
-
-            if (mUrl.Scheme != "wss")
-            {
-                // Write handshake data out
-                mStream.Write(dataByte, 0, dataByte.Length);
-
-                // Consume response
-                var reader = new StreamReader(mStream);
-
-                var line = reader.ReadLine();
-                if (!line.StartsWith("HTTP/1.1 101"))
-                    throw new WebSocketServiceException("Invalid handshake response. Header 1 :" + line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
-            }
-            else
-            {
-                fSslStream.Write(dataByte, 0, dataByte.Length);
-
-                // Consume response
-                var reader = new StreamReader(fSslStream);
-                var line = reader.ReadLine();
-
-                if (!line.StartsWith("HTTP/1.1 101"))
-                    throw new WebSocketServiceException("Invalid handshake response. Header 1 :" + line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
-            }
-
-            handshakeComplete = true;
-
-            return handshakeComplete;
-        }
-
-        public void Send(string str)
-        {
-            try
-            {
-                if (handshakeComplete == false)
-                    throw new WebSocketServiceException("Cannot send data without Handshake", WebSocketServiceExceptionType.HandshakeNotComplete);
-
-                byte[] dataByte = System.Text.Encoding.UTF8.GetBytes(str);
-
-                byte[] dataFrame = GetWebSocketDataFrameToSend(dataByte);
-                //write to the stream
-                if (isSecuredmode)
-                {
-                    fSslStream.Write(dataFrame, 0, dataFrame.Length);
-                    fSslStream.Flush();
-                }
-                else
-                {
-                    mStream.Write(dataFrame, 0, dataFrame.Length);
-                    mStream.Flush();
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new WebSocketServiceException("Error while writing data to be sent over the web socket", ex, WebSocketServiceExceptionType.ErrorWritingDataToStream);
-            }
-        }
+         public void SetHeaders(Dictionary<String, String> headers)
+         {
+             mHeaders = headers;
+         }
 
 
-        byte[] GetWebSocketDataFrameToSend(byte[] sendBuffer)
-        {
-            long sendBufferLength = Convert.ToInt64(sendBuffer.Length);
+     #region Openning handshake
 
-            byte payloadLengthType = sendBufferLength < 126 ? (byte)sendBufferLength :
-                                      sendBufferLength < 65536 ? (byte)126 : (byte)127;
-            byte[] byteLength = new byte[] { };
-            if (payloadLengthType >= 126)
-            {
+         public bool Connect()
+         {
+             String request_uri = "";
+             String host = mUrl.DnsSafeHost;
+             String path_query = mUrl.PathAndQuery;
+             String origin = "http://" + host;
 
-                byteLength = payloadLengthType == 126 ? Ext.ToByteArrayInternally((UInt16)sendBufferLength, ByteOrder.BIG) : Ext.ToByteArrayInternally((UInt64)sendBufferLength, ByteOrder.BIG);
-            }
-            using (MemoryStream data = new MemoryStream())
-            {
-                int frameHead = 1; // FIN
-                frameHead = frameHead << 1; // RSV1
-                frameHead = frameHead << 1; // RSV2
-                frameHead = frameHead << 1; // RSV3
-                frameHead = (frameHead << 4) + 1; // text frame opcode
-                frameHead = (frameHead << 1) + 1; // set mask to true
-                frameHead = (frameHead << 7) + payloadLengthType;
+             mClient = CreateSocket(mUrl);
 
-                data.Write(Ext.ToByteArrayInternally((ushort)frameHead, ByteOrder.BIG), 0, 2);
+             if (mUrl.Scheme == "wss")
+             {
+                 isSecuredmode = true;
+                 //ssl support via SslStream.
+                 System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(Utilities.CertificateValidationCallback);
+                 System.Net.ServicePointManager.Expect100Continue = false;
+                 this.fSslStream = new System.Net.Security.SslStream(mClient.GetStream(), false, new System.Net.Security.RemoteCertificateValidationCallback(Utilities.CertificateValidationCallback), null);
 
-                if (payloadLengthType > 125)
-                {
-                    data.Write(byteLength, 0, byteLength.Length);
-                }
-                var maskKey = createMaskingKey();
-                data.Write(maskKey, 0, maskKey.Length);
-                for (var i = 0L; i < (long)sendBuffer.LongLength; i++)
-                    sendBuffer[i] = (byte)(sendBuffer[i] ^ maskKey[i % 4]);
-                
-                if (payloadLengthType > 0)
-                {
-                    if (payloadLengthType < 127)
-                    {
-                        data.Write(sendBuffer, 0, sendBuffer.Length);
-                    }
-                    else
-                    {
-                        Ext.WriteBytes(data, sendBuffer);
-                    }
-                }
-                data.Close();
+                 //ssl support via SslStream. Supports TLS 1.0, 1.1 and 1.2
+                 this.fSslStream.AuthenticateAsClient(
+                                         host,
+                                         null,
+                                         System.Security.Authentication.SslProtocols.Tls12 | System.Security.Authentication.SslProtocols.Tls | System.Security.Authentication.SslProtocols.Tls11,
+                                         true);
 
-                return data.ToArray();
-            }
+             }
+             else
+             {
+                 isSecuredmode = false;
+                 mStream = mClient.GetStream();
+             }
 
-        }
+             int port;
 
-        static byte[] createMaskingKey()
-        {
-            var key = new byte[4];
-            using (var random = new RNGCryptoServiceProvider())
-            {
-                random.GetBytes(key);
-            }
-            return key;
-        }
+             if (mClient != null && mClient.Client != null && mClient.Client.RemoteEndPoint != null && (mClient.Client.RemoteEndPoint is System.Net.IPEndPoint))
+             {
+                 port = ((System.Net.IPEndPoint)mClient.Client.RemoteEndPoint).Port;
+                 if (port != 80)
+                     host += ":" + port;
+             }
 
-        public string Receive()
-        {
-            try
-            {
-                if (handshakeComplete == false)
-                    throw new WebSocketServiceException("Cannot receive data without Handshake", WebSocketServiceExceptionType.HandshakeNotComplete);
-
-                byte[] output;
-                if (isSecuredmode)
-                {
-                    output = Ext.ReadBytes(fSslStream, 2);
-                    if (output.Length != 2)
-                        throw new WebSocketServiceException("The header part of a frame cannot be read from the data source.", WebSocketServiceExceptionType.ErrorReadingDataFromStream);
-                    return ConvertByteArrayToUTF8String(GetDataFromWebSocketFrame(output, fSslStream));
-                }
-                else
-                {
-                    output = Ext.ReadBytes(mStream, 2);
-                    if (output.Length != 2)
-                        throw new WebSocketServiceException("The header part of a frame cannot be read from the data source.", WebSocketServiceExceptionType.ErrorReadingDataFromStream);
-                    return ConvertByteArrayToUTF8String(GetDataFromWebSocketFrame(output, mStream));
-                }
-            }
-            catch (Exception ex)
-            {
-                throw new WebSocketServiceException(ex.StackTrace, WebSocketServiceExceptionType.ErrorReadingDataFromStream);
-            }
-
-        }
+             StringBuilder sb = new StringBuilder();
+             if (mHeaders != null)
+             {
+                 foreach (KeyValuePair<String, String> header in mHeaders)
+                 {
+                     sb.Append(header.Key + ": " + header.Value + "\r\n");
+                     break;
+                 }
+             }
 
 
-        private byte[] GetDataFromWebSocketFrame(byte[] header, System.IO.Stream stream)
-        {
-            var opcode = (Opcode)(byte)(header[0] & 15);
+             request_uri = ("GET " + path_query + " HTTP/1.1\r\n" +
+                "Sec-WebSocket-Version: 13" + "\r\n" +
+                "Upgrade: WebSocket" + "\r\n" +
+                "Connection: Upgrade" + "\r\n" +
+                "Host: " + host + "\r\n" +
+                "Origin: " + origin + "\r\n" +
+                sb.ToString() +
+                "\r\n");
+             {
+                 Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(request_uri);
 
-            var fin = ((header[0] & 128) == 128) ? Fin.FINAL : Fin.MORE;
+                 //add ssl support via SslStream.
+                 if (mUrl.Scheme != "wss")
+                 {
+                     mStream.Write(bytes, 0, bytes.Length);
 
-            var payloadLen = (byte)(header[1] & 127);
+                     StreamReader reader = new StreamReader(mStream);
+                     String line = reader.ReadLine();
+                     if (!line.StartsWith("HTTP/1.1 101"))
+                     {
+                         throw new WebSocketServiceException("Invalid handshake response. Header 1 :"+line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
+                     }
+                 }
+                 else
+                 {
+                     this.fSslStream.Write(bytes, 0, bytes.Length);
 
-            var extLen = payloadLen < 126 ? 0 : payloadLen == 126 ? 2 : 8;
+                     System.IO.StreamReader sreader = new System.IO.StreamReader(this.fSslStream);
+                     String line = sreader.ReadLine();
+                     if (!line.StartsWith("HTTP/1.1 101"))
+                     {
+                         throw new WebSocketServiceException("Invalid handshake response. Header 1 :"+line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
+                     }
+                 }
 
 
-            var buffer = extLen > 0 ? Ext.ReadBytes(stream, extLen) : new byte[0];
-            if (extLen > 0 && buffer.Length != extLen)
-                throw new WebSocketServiceException("The 'Extended Payload Length' of a frame cannot be read from the data source.", WebSocketServiceExceptionType.UnsupportedScheme);
+                 handshakeComplete = true;
+             }
+             return handshakeComplete;
+         }
+     #endregion
 
-            ulong len = payloadLen < 126 ? payloadLen : payloadLen == 126 ? Ext.ToUInt16(buffer, ByteOrder.BIG) : Ext.ToUInt64(buffer, ByteOrder.BIG);
-            byte[] payload = null;
-            if (len != 0UL)
-            {
-                if (payloadLen > 126 && len > 9223372036854775807UL)
-                    throw new WebSocketServiceException("The 'Payload Data' length is greater than the allowable length.", WebSocketServiceExceptionType.UnsupportedScheme);
 
-                payload = payloadLen > 126 
-                    ? Ext.ReadBytes(stream, (long)len, 1024) : Ext.ReadBytes(stream, (int)len);
+         #region Sending and Receiving data
 
-                if ((long)payload.LongLength != (long)len)
-                    throw new WebSocketServiceException("The 'Payload Data' of a frame cannot be read from the data source.", WebSocketServiceExceptionType.UnsupportedScheme);
-            }
-            else
-            {
-                payload = new byte[0];
-            }
+         public void Send(string str)
+         {
+             try
+             {
+                 if (!handshakeComplete)
+                 {
+                     throw new WebSocketServiceException("Cannot send data without Handshake", WebSocketServiceExceptionType.HandshakeNotComplete);
+                 }
 
-            if (opcode == Opcode.TEXT || opcode == Opcode.CONT)
-            {
-                if (NonFragmentedData == null) NonFragmentedData = new byte[0];
+                 byte[] bytes = Encoding.UTF8.GetBytes(str);
+                 byte[] frame = GetWebSocketDataFrameToSend(bytes);
+                 if (isSecuredmode)
+                 {
+                     this.fSslStream.Write(frame, 0, frame.Length);
+                     this.fSslStream.Flush();
+                 }
+                 else
+                 {
+                     mStream.Write(frame, 0, frame.Length);
+                     mStream.Flush();
+                 }
+             }
+             catch (Exception ex)
+             {
+                 throw new WebSocketServiceException("Error while writing data to be sent over the web socket", ex, WebSocketServiceExceptionType.ErrorWritingDataToStream);
+             }
 
-                var data = new byte[NonFragmentedData.Length + payload.Length];
-                Buffer.BlockCopy(NonFragmentedData, 0, data, 0, NonFragmentedData.Length);
-                Buffer.BlockCopy(payload, 0, data, NonFragmentedData.Length, payload.Length);
-                NonFragmentedData = data;
-            }
+         }
 
-            if (fin == Fin.FINAL && (opcode == Opcode.TEXT || opcode == Opcode.CONT))
-            {
-                var data = new byte[NonFragmentedData.Length];
-                NonFragmentedData.CopyTo(data, 0);
-                NonFragmentedData = null;
 
-                return data;
-            }
+         private byte[] GetWebSocketDataFrameToSend(byte[] sendBuffer)
+         {
+             long length = Convert.ToInt64(sendBuffer.Length);
 
-            return null;
-        }
+             // set the length header
+             byte payloadLength = length < 126 ? (byte)length : // 126 is "max" lengh in the initial 7 bits
+                 length < 65536 ? (byte)126 : (byte)127;   // 16 bit extended length, otherwise 64 bit
+             byte[] extLength =
+                payloadLength < 126 ? new byte[] { } :
+                payloadLength == 126 ? Ext.ToByteArrayInternally((UInt16)length, ByteOrder.BIG) :
+                Ext.ToByteArrayInternally((UInt64)length, ByteOrder.BIG);
 
-        private string ConvertByteArrayToString(byte[] input)
-        {
-            ASCIIEncoding aSCII = new ASCIIEncoding();
-            return aSCII.GetString(input);
+             using (MemoryStream stream = new MemoryStream())
+             {
+                 int tmp = 1; // FIN bit
+                 tmp <<= 3; // RSV-1, RSV-2, RSV-3 are off
+                 tmp = (tmp << 4) + 0x1; // text opcode
+                 tmp = (tmp << 1) + 1; // MASK bit
+                 tmp = (tmp << 7) + payloadLength;
 
-        }
+                 stream.Write(Ext.ToByteArrayInternally((UInt16)tmp, ByteOrder.BIG), 0, 2);
 
-        private string ConvertByteArrayToUTF8String(byte[] input)
-        {
-            if (input != null)
-            {
-                UTF8Encoding utf8 = new UTF8Encoding();
-                return utf8.GetString(input);
-            }
-            else
-                return string.Empty;
+                 if (payloadLength > 125)
+                 {
+                     stream.Write(extLength, 0, extLength.Length);
+                 }
 
-        }
+                 Byte[] key = createMaskingKey();
+                 stream.Write(key, 0, key.Length);
+                 // finaly masking sendBuffer using key
+                 for (long i = 0L; i < sendBuffer.LongLength; ++i)
+                 {
+                     sendBuffer[i] = (byte)(sendBuffer[i] ^ key[i % 4]);
+                 }
 
-        public void Close()
-        {
-            
-            if (isSecuredmode)
-            {
-                if (fSslStream != null)
-                {
-                    fSslStream.Dispose();
-                    fSslStream.Close();
-                    fSslStream = null;
-                }
-            }
-            else
-            {
-                if (mStream != null)
-                {
-                    mStream.Dispose();
-                    mStream.Close();
-                    mStream = null;
-                }
-            }
+                 if (payloadLength > 0)
+                 {
+                     if (payloadLength < 127)
+                     {
+                         stream.Write(sendBuffer, 0, sendBuffer.Length);
+                     }
+                     else
+                     {
+                         Ext.WriteBytes(stream, sendBuffer);
+                     }
+                 }
+                 stream.Close();
+                 return stream.ToArray();
+             }
+         }
 
-            if (mClient != null)
-            {
-                mClient.Close();
-                mClient = null;
-            }
-        }
 
-        static TcpClient CreateSocket(Uri url)
-        {
-            string scheme = url.Scheme;
-            string host = url.DnsSafeHost;
-            int port = url.Port;
+         private static Byte[] createMaskingKey()
+         {
+             Byte[] key = new Byte[4];
+             using (var gen = System.Security.Cryptography.RandomNumberGenerator.Create())
+             {
+                 gen.GetBytes(key);
+             }
 
-            if (port <= 0)
-            {
-                if (scheme.Equals("wss"))
-                    port = 443;
-                else if (scheme.Equals("ws"))
-                    port = 80;
-                else
-                    throw new WebSocketServiceException("Unsupported scheme: " + scheme, WebSocketServiceExceptionType.UnsupportedScheme);
-            }
+             return key;
+         }
 
-            try
-            {
-                return new TcpClient(host, port);
-            }
-            catch (Exception ex)
-            {
-                throw new WebSocketServiceException("Exception while creating socket to connect to host : " + host + " and port : " + port, ex, WebSocketServiceExceptionType.UnableToConnect);
-            }
-        }
+         public string Receive()
+         {
+             try
+             {
+                 if (!handshakeComplete)
+                 {
+                     throw new WebSocketServiceException("Cannot receive data without Handshake", WebSocketServiceExceptionType.HandshakeNotComplete);
+                 }
 
-    }
+                 if (isSecuredmode)
+                 {
+                     //add ssl support via SslStream.
+                     Byte[] header = Ext.ReadBytes(fSslStream, 2);
+                     if (header.Length != 2)
+                     {
+                         throw new WebSocketServiceException("The header part of a frame cannot be read from the data source.", WebSocketServiceExceptionType.ErrorReadingDataFromStream);
+                     }
+
+                     return ConvertByteArrayToUTF8String(GetDataFromWebSocketFrame(header, fSslStream));
+                 }
+                 else
+                 {
+                     Byte[] header = Ext.ReadBytes(mStream, 2);
+                     if (header.Length != 2)
+                     {
+                         throw new WebSocketServiceException("The header part of a frame cannot be read from the data source.", WebSocketServiceExceptionType.ErrorReadingDataFromStream);
+                     }
+
+                     return ConvertByteArrayToUTF8String(GetDataFromWebSocketFrame(header, mStream));
+                 }
+
+
+             }
+             catch (Exception ex)
+             {
+                 throw new WebSocketServiceException(ex.StackTrace, WebSocketServiceExceptionType.ErrorReadingDataFromStream);
+             }
+         }
+
+         private byte[] GetDataFromWebSocketFrame(Byte[] header, Stream stream)
+         {
+             Opcode opcode = (Opcode)(Byte)(header[0] & /*00001111*/ 15);
+             Fin fin = (header[0] & /*10000000*/ 128) == 128 ? Fin.FINAL : Fin.MORE;
+             // extract 7 bits of length
+             Byte lenDesc = (Byte)(header[1] & /*01111111*/ 127);
+
+             const int SHORT = 2; // 2 * 8 = 16 bit
+             const int LONG = 8; // 8 * 8 = 64 bit
+             int ofs = lenDesc < 126 ? 0 : lenDesc == 126 ? SHORT : LONG;
+
+             Byte[] headers = ofs > 0 ? Ext.ReadBytes(stream, ofs) : new Byte[] { };
+
+             Byte[] data = null;
+
+             if (ofs > 0 && headers.Length != ofs)
+             {
+                 throw new WebSocketServiceException("The 'Extended Payload Length' of a frame cannot be read from the data source.", WebSocketServiceExceptionType.UnsupportedScheme);
+             }
+
+             UInt64 length = lenDesc < 126 ? lenDesc :
+                             lenDesc == 126 ? Ext.ToUInt16(headers, ByteOrder.BIG) :
+                             Ext.ToUInt64(headers, ByteOrder.BIG);
+
+             if (length > 0)
+             {
+                 if (lenDesc > 126 && length > Int64.MaxValue)
+                 {
+                     throw new WebSocketServiceException("The 'Payload Data' length is greater than the allowable length.", WebSocketServiceExceptionType.UnsupportedScheme);
+                 }
+
+                 data = lenDesc > 126 ? Ext.ReadBytes(stream, (Int64)length, 1024) :
+                                        Ext.ReadBytes(stream, (Int32)length);
+
+                 if(data.LongLength != (Int64)length)
+                 {
+                     throw new WebSocketServiceException("The 'Payload Data' of a frame cannot be read from the data source.", WebSocketServiceExceptionType.UnsupportedScheme);
+                 }
+             }
+             else
+             {
+                 data = new Byte[] { };
+             }
+
+
+
+             if (opcode == Opcode.TEXT || (byte)opcode == 0x0)
+             {
+                 // if data is fragmented then we need to collect all the data in a byte[] until fin != 0
+                 // see http://tools.ietf.org/html/rfc6455#section-5.4 for more information
+
+                 if (NonFragmentedData == null)
+                 {
+                     NonFragmentedData = new byte[] { };
+                 }
+
+                 Byte[] tmp = new Byte[NonFragmentedData.Length + data.Length];
+                 System.Array.Copy(NonFragmentedData, 0, tmp, 0, NonFragmentedData.Length);
+                 System.Array.Copy(data, 0, tmp, NonFragmentedData.Length, data.Length);
+                 NonFragmentedData = tmp;
+             }
+             if (fin == Fin.FINAL)
+             {
+                 if (opcode == Opcode.TEXT || (byte)opcode == 0x0)
+                 {
+
+                     Byte[] nonfragData = new Byte[NonFragmentedData.Length];
+                     NonFragmentedData.CopyTo(nonfragData, 0);
+                     NonFragmentedData = null;
+                     return nonfragData;
+                 }
+             }
+
+             return null;
+         }
+
+         private string ConvertByteArrayToString(Byte[] input)
+         {
+             // Convert a byte array to a string using ASCII
+             ASCIIEncoding asciiEnc = new ASCIIEncoding();
+             string s = asciiEnc.GetString(input);
+             return s;
+         }
+
+         private string ConvertByteArrayToUTF8String(Byte[] input)
+         {
+             if (input != null)
+             {
+                 // Convert a byte array to a string using UTF8
+                 UTF8Encoding utf8Enc = new UTF8Encoding();
+                 string s = utf8Enc.GetString(input);
+                 return s;
+             }
+             return string.Empty;
+
+         }
+         #endregion
+
+         public void Close()
+         {
+             if (this.isSecuredmode)
+             {
+                 if (this.fSslStream != null)
+                 {
+                     this.fSslStream.Dispose();
+                     this.fSslStream.Close();
+                     this.fSslStream = null;
+                 }
+             }
+             else
+             {
+                 if (mStream != null)
+                 {
+                     mStream.Dispose();
+                     mStream.Close();
+                     mStream = null;
+                 }
+             }
+             if (mClient != null)
+             {
+                 mClient.Close();
+                 mClient = null;
+             }
+         }
+
+         #region private static methods
+
+         private static TcpClient CreateSocket(Uri url)
+         {
+             String protocol = url.Scheme;
+             String host = url.DnsSafeHost;
+             int port = url.Port;
+
+             if (port <= 0)
+             {
+                 if (protocol.Equals("wss"))
+                     port = 443;
+                 else if (protocol.Equals("ws"))
+                     port = 80; // port by default for websocket        
+                 else
+                     throw new WebSocketServiceException("Unsupported scheme: " + protocol, WebSocketServiceExceptionType.UnsupportedScheme);
+             }
+
+             try
+             {
+                 return new TcpClient(host, port);
+             }
+             catch (Exception e)
+             {
+
+                 throw new WebSocketServiceException("Exception while creating socket to connect to host : " + host + " and port : " + port, e, WebSocketServiceExceptionType.UnableToConnect);
+             }
+         }
+
+         #endregion
+     }
 }

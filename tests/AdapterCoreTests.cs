@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using DesktopIntegration.Adapter;
+using NUnit.Framework;
+
+namespace Galdevia.Tests
+{
+    public class AdapterCoreTests
+    {
+        [Test]
+        public void DeserilizerTurnsAnEventElementIntoItsTypedObject()
+        {
+            var xml = "<ConnectionID xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><callID>17</callID><deviceID>201</deviceID></ConnectionID>";
+            var obj = new Deserilizer().Deserlize("ConnectionID", xml) as ConnectionID;
+            Assert.IsNotNull(obj);
+            Assert.AreEqual("17", obj.callID);
+            Assert.AreEqual("201", obj.deviceID);
+            Assert.IsNull(new Deserilizer().Deserlize("NoSuchEvent", "<NoSuchEvent/>"));
+        }
+
+        [Test]
+        public void ConnectRefusesAHandshakeThatIsNotSwitchingProtocols()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var server = new Thread(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    var reader = new StreamReader(stream);
+                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                    var reply = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 400 Bad Request\r\n\r\n");
+                    stream.Write(reply, 0, reply.Length);
+                    Thread.Sleep(200);
+                }
+            });
+            server.Start();
+            var socket = new WebSocket(new Uri("ws://127.0.0.1:" + port + "/events"));
+            var ex = Assert.Throws<WebSocketServiceException>(() => socket.Connect());
+            Assert.AreEqual(WebSocketServiceExceptionType.InvalidHandshakeResponse, ex.Type);
+            server.Join();
+            listener.Stop();
+        }
+    }
+}
