@@ -85,7 +85,6 @@ namespace DesktopIntegration.Adapter
     {
         public WebSocketServiceException(string message, WebSocketServiceExceptionType type) : base(message) { Type = type; }
         public WebSocketServiceException(string message, Exception inner, WebSocketServiceExceptionType type) : base(message, inner) { Type = type; }
-        public WebSocketServiceException(string message, Exception inner) : base(message, inner) { }
         public WebSocketServiceExceptionType Type { get; private set; }
     }
 
