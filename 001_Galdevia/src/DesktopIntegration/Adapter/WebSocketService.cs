@@ -123,17 +123,17 @@ namespace DesktopIntegration.Adapter
                 xmlDoc.LoadXml((string)text);
 
                 //The events has clientSessionId in attribute. If matches with the current clientsession id,then apply else discard. 
-                if (xmlDoc.ChildNodes[1] != null && xmlDoc.ChildNodes[1].Attributes != null && xmlDoc.ChildNodes[1].Attributes.Count > 0)
+                if (xmlDoc.ChildNodes[1] != null && xmlDoc.ChildNodes[1].Attributes != null)
                 {
                     foreach (XmlAttribute attribute in xmlDoc.ChildNodes[1].Attributes)
                     {
                         if (attribute.Name == "clientSessionId")
                         {
                             string eventSessionid = attribute.Value;
+                            sessionIdPresent = true;
                             if (!string.IsNullOrEmpty(eventSessionid) && _client.SessionId == eventSessionid)
                             {
                                 writeEvents = true;
-                                sessionIdPresent = true;
                                 break;
                             }
                         }
@@ -276,7 +276,7 @@ namespace DesktopIntegration.Adapter
                 webSocket = new WebSocket(new Uri(serverUrl));
                 webSocket.SetHeaders(new Dictionary<string, string>
                 {
-                    { "Sec-WebSocket-Key: ", _client.SessionId}
+                    { "Sec-WebSocket-Key", _client.SessionId}
                 });
 
                 try
@@ -368,6 +368,7 @@ namespace DesktopIntegration.Adapter
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (!mStartFlag) break; // Stop() closed the socket
                                     mStartFlag = false;
                                     if(ex is WebSocketServiceException)
                                     {
