@@ -13,10 +13,19 @@ namespace Galdevia.Tests
     /// <summary>Both links against the call-server stand-in (stubs/CallServer), run in-process on 127.0.0.1.</summary>
     public class EventLinkTests
     {
-        readonly List<string> serverLog = new List<string>();
-        readonly TestAdapter adapter = new TestAdapter();
-        readonly RecordingNotification client = new RecordingNotification("s1");
+        List<string> serverLog;
+        TestAdapter adapter;
+        RecordingNotification client;
         TcpListener listener;
+
+        [SetUp]
+        public void NewClient()
+        {
+            serverLog = new List<string>();
+            adapter = new TestAdapter();
+            client = new RecordingNotification("s1");
+            listener = null;
+        }
 
         [TearDown]
         public void StopServer()

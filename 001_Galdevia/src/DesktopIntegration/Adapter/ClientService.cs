@@ -376,7 +376,7 @@ namespace DesktopIntegration.Adapter
                 doc.LoadXml((string)text);
                 foreach (XmlNode node in doc.ChildNodes[1].ChildNodes)
                 {
-                    int index = 0;
+                    int index = -1;
                     if (node.Name.Contains(':'))//in CUCM event envelop,event name is preceded by mxi:
                     {
                         index = node.Name.IndexOf(':');

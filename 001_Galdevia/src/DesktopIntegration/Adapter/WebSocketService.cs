@@ -147,7 +147,7 @@ namespace DesktopIntegration.Adapter
                 {
                     foreach (XmlNode xmlNode in xmlDoc.ChildNodes[1].ChildNodes)
                     {
-                        int nodeTypeIndex = 0;
+                        int nodeTypeIndex = -1;
                         if (xmlNode.Name.Contains(':'))
                         {
                             nodeTypeIndex = xmlNode.Name.IndexOf(':');
@@ -182,7 +182,7 @@ namespace DesktopIntegration.Adapter
                                     }
                                 }
                                 AdapterLogger.LogWarning("ProcessEvents", "Events received for incorrect client session Id (Incorrect) : " + incorrectSessionID);
-                                int nodeTypeIndex = 0;
+                                int nodeTypeIndex = -1;
                                 if (xmlNode.Name.Contains(':'))
                                 {
                                     nodeTypeIndex = xmlNode.Name.IndexOf(':');
