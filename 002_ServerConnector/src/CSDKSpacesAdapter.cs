@@ -224,7 +224,8 @@ namespace ServerConnector
             // Only the first valid address of each changed response is kept.
             foreach (var i in  e.ChangedItems)
             {
-                _validEmailAddresses.Add(i.ValidAddresses[0]);
+                if (i.ValidAddresses.Count > 0)
+                    _validEmailAddresses.Add(i.ValidAddresses[0]);
             }
             logger.LogError("Galdevia Spaces", $"Total {_validEmailAddresses.Count} valid emails.");
 
@@ -313,6 +314,7 @@ namespace ServerConnector
 
         public  void ValidateEmailAddresses(string[] emails)
         {
+            addressValidationWatcher.DataRetrievalCollectionChanged -= AddressValidationWatcher_DataRetrievalCollectionChanged;
             addressValidationWatcher.DataRetrievalCollectionChanged += AddressValidationWatcher_DataRetrievalCollectionChanged;
             // Null or empty input starts no request, so the completion event never fires for it.
             if (emails != null && emails != null && emails.Length > 0)
@@ -321,6 +323,7 @@ namespace ServerConnector
 
         public void ValidateEmailAddresses(List<string> emails)
         {
+            addressValidationWatcher.DataRetrievalCollectionChanged -= AddressValidationWatcher_DataRetrievalCollectionChanged;
             addressValidationWatcher.DataRetrievalCollectionChanged += AddressValidationWatcher_DataRetrievalCollectionChanged;
             if (emails != null && emails != null && emails.Count > 0)
             {
