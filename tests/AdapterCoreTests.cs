@@ -13,11 +13,11 @@ namespace Galdevia.Tests
         [Test]
         public void DeserilizerTurnsAnEventElementIntoItsTypedObject()
         {
-            var xml = "<ConnectionID xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><callID>17</callID><deviceID>201</deviceID></ConnectionID>";
-            var obj = new Deserilizer().Deserlize("ConnectionID", xml) as ConnectionID;
+            var xml = "<DeliveredEvent xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><connection><callID>17</callID><deviceID>201</deviceID></connection></DeliveredEvent>";
+            var obj = new Deserilizer().Deserlize("DeliveredEvent", xml) as DeliveredEvent;
             Assert.IsNotNull(obj);
-            Assert.AreEqual("17", obj.callID);
-            Assert.AreEqual("201", obj.deviceID);
+            Assert.AreEqual("17", obj.connection.Items[0]);
+            Assert.AreEqual("201", obj.connection.Items[1].ToString());
             Assert.IsNull(new Deserilizer().Deserlize("NoSuchEvent", "<NoSuchEvent/>"));
         }
 

@@ -43,13 +43,13 @@ namespace Galdevia.Tests
             return port;
         }
 
-        /// <summary>A batch file of ConnectionID elements; sessionId null leaves the attribute out.</summary>
+        /// <summary>A batch file of DeliveredEvent elements; sessionId null leaves the attribute out.</summary>
         static string Batch(string sessionId, params string[] callIds)
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><EventBatch" +
                 (sessionId == null ? "" : " clientSessionId=\"" + sessionId + "\"") + ">" +
-                string.Concat(callIds.Select(id => "<ConnectionID xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><callID>" + id + "</callID><deviceID>201</deviceID></ConnectionID>")) +
+                string.Concat(callIds.Select(id => "<DeliveredEvent xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><connection><callID>" + id + "</callID><deviceID>201</deviceID></connection></DeliveredEvent>")) +
                 "</EventBatch>");
             return file;
         }
@@ -68,7 +68,7 @@ namespace Galdevia.Tests
 
         static string CallIds(ICSTAService service)
         {
-            return string.Join(",", service.Events.Cast<ConnectionID>().Select(e => e.callID));
+            return string.Join(",", service.Events.Cast<DeliveredEvent>().Select(e => e.connection.Items[0]));
         }
 
         WebSocketService StartWebSocketLink(params string[] batchFiles)

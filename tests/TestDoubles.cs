@@ -38,7 +38,7 @@ namespace Galdevia.Tests
             if (arg == null) return "null";
             if (arg is string) return (string)arg;
             var id = arg as ConnectionID;
-            if (id != null) return "ConnectionID(" + Format(id.callID) + ", " + Format(id.deviceID) + ")";
+            if (id != null) return "ConnectionID(" + string.Join(", ", id.Items.Select(Format)) + ")";
             var error = arg as AdapterError;
             if (error != null) return "AdapterError(" + Format(error.Message) + ")";
             var list = arg as IEnumerable;

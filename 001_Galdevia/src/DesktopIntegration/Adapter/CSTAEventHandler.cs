@@ -1491,7 +1491,7 @@ namespace DesktopIntegration.Adapter
                         // gets nothing, though the debug line is still written.
                         if (evtData.scheduledConferenceDetail != null)
                         {
-                            if (evtData.scheduledConferenceDetail.eventType == DataChangeType.DataCreated)
+                            if (evtData.scheduledConferenceDetail.eventType == DataChangeType.DataInserted)
                             {
                                 _client.ScheduledConferenceAdded(evtData);
                             }
