@@ -34,7 +34,7 @@ namespace Galdevia.Tests
             if (listener != null) listener.Stop();
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -54,7 +54,7 @@ namespace Galdevia.Tests
             return file;
         }
 
-        static void WaitFor(Func<bool> condition)
+        internal static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
                 Thread.Sleep(100);

@@ -70,6 +70,9 @@ namespace DesktopIntegration.Adapter
 
         private string _callbackUrl = string.Empty;
 
+        /// <summary>Raised when a receive error breaks the link, and when a reconnection restores it.</summary>
+        public event Action LinkDown, LinkUp;
+
         /// <summary>
         /// Constructor for service.
         /// </summary>
@@ -372,6 +375,7 @@ namespace DesktopIntegration.Adapter
                                     mStartFlag = false;
                                     if(ex is WebSocketServiceException)
                                     {
+                                        if (LinkDown != null) LinkDown();
                                         var reconnectionSuccess=false;
                                         //this will help to reconnect to server in case server send some data not complete header of its frame
                                         while (!reconnectionSuccess && _adapter.IsUserLoggedIn)
@@ -380,6 +384,7 @@ namespace DesktopIntegration.Adapter
                                             reconnectionSuccess = Reconnect(ex);
                                             mStartFlag = reconnectionSuccess;
                                         }
+                                        if (reconnectionSuccess && LinkUp != null) LinkUp();
                                     }
                                     else
                                     {
