@@ -22,6 +22,18 @@ namespace Galdevia.Tests
         }
 
         [Test]
+        public void ProxyMakeCallSurvivesDeserilizerAndSerializer()
+        {
+            var xml = "<ProxyMakeCall xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><callingDevice>201</callingDevice><calledDirectoryNumber>305</calledDirectoryNumber></ProxyMakeCall>";
+            var call = new Deserilizer().Deserlize("ProxyMakeCall", xml) as ProxyMakeCall;
+            Assert.IsNotNull(call);
+            Assert.AreEqual("201", call.callingDevice.Value);
+            var back = new Deserilizer().Deserlize("ProxyMakeCall", new Serializer().Serialize(call)) as ProxyMakeCall;
+            Assert.IsNotNull(back);
+            Assert.AreEqual("305", back.calledDirectoryNumber.Value);
+        }
+
+        [Test]
         public void ConnectRefusesAHandshakeThatIsNotSwitchingProtocols()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -1104,3 +1104,9 @@ public enum OpenApiErrorCode
 			}
 		}
 	}
+
+// Position within a message, used by AVMrepositionMessage; no members are read yet.
+[XmlType(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed4")]
+public partial class Period
+{
+}

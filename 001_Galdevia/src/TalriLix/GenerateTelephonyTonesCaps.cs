@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using System.DirectoryServices;
 using System.ServiceModel;
 using System.Xml;
 

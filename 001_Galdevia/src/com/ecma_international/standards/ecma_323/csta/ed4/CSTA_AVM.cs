@@ -1,5 +1,3 @@
-using Telephone.Objects.CSTACommonArguments;
-using Telephone.Objects.CSTACommonTypes;
 
 namespace com.ecma_international.standards.ecma_323.csta.ed4
 {
