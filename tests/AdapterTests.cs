@@ -32,7 +32,8 @@ namespace Galdevia.Tests
         public void AdapterHandsServerEventsToTheClient()
         {
             var file = Path.GetTempFileName();
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><EventBatch clientSessionId=\"s1\">" + Delivered("17", "301", "") + Delivered("18", null, "") + "</EventBatch>");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><EventBatch clientSessionId=\"s1\">" + Delivered("17", "301", "") + Delivered("18", null, "") +
+                "<OutOfServiceEvent xmlns=\"" + Ns + "\"><cause>normal</cause></OutOfServiceEvent><Error xmlns=\"" + Ns + "\"><errorCode>INVALID_CLIENT_SESSION_ID</errorCode></Error></EventBatch>");
             var listener = new TcpListener(IPAddress.Loopback, EventLinkTests.FreePort());
             listener.Start();
             new Thread(() => CallServer.Program.Run(listener, new[] { file }.ToList(), l => { })) { IsBackground = true }.Start();
@@ -42,10 +43,11 @@ namespace Galdevia.Tests
             {
                 Assert.IsTrue(adapter.Start("ws://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/events", ""));
                 Assert.IsTrue(adapter.IsUserLoggedIn);
-                EventLinkTests.WaitFor(() => client.Calls.Count == 2);
+                EventLinkTests.WaitFor(() => client.Calls.Count == 4);
                 CollectionAssert.AreEquivalent(new[] {
                     "IncomingCall(301, ConnectionID(17, 201), audio, , CallControlServices, newCall)",
-                    "AdapterErrorOccured(AdapterError(IncompleteServerResponse))" }, client.Calls);
+                    "AdapterErrorOccured(AdapterError(IncompleteServerResponse))",
+                    "SystemOutOfService(normal)", "UserLogoutRequired(INVALID_CLIENT_SESSION_ID)" }, client.Calls);
             }
             finally { adapter.Stop(); listener.Stop(); }
             Assert.IsFalse(adapter.IsUserLoggedIn);
@@ -70,15 +72,6 @@ namespace Galdevia.Tests
             CollectionAssert.AreEquivalent(new[] {
                 "AlertingCall(201, 201, ConnectionID(17, 201), audio, , CallControlServices, newCall)",
                 "ConsultedCall(17, 19, 201, 305, CallControlServices)" }, client.Calls);
-        }
-
-        [Test]
-        public void InvalidSessionErrorAsksTheClientToLogOut()
-        {
-            var client = new RecordingNotification("s1");
-            new CSTAEventHandler(client, new TestAdapter()).OnErrorEvent(Event("<Error xmlns=\"" + Ns + "\"><errorCode>INVALID_CLIENT_SESSION_ID</errorCode></Error>"));
-            EventLinkTests.WaitFor(() => client.Calls.Count == 1);
-            Assert.AreEqual("UserLogoutRequired(INVALID_CLIENT_SESSION_ID)", client.Calls[0]);
         }
     }
 }
