@@ -73,5 +73,19 @@ namespace Galdevia.Tests
                 "AlertingCall(201, 201, ConnectionID(17, 201), audio, , CallControlServices, newCall)",
                 "ConsultedCall(17, 19, 201, 305, CallControlServices)" }, client.Calls);
         }
+
+        [Test]
+        public void ConferenceWithNoConnectionsLeftIsCleared()
+        {
+            var client = new RecordingNotification("s1");
+            var handler = new CSTAEventHandler(client, new TestAdapter());
+            const string Head = "<ConferencedEvent xmlns=\"" + Ns + "\"><correlatorData><string>4331</string></correlatorData><userData><string>41</string></userData>";
+            handler.OnConferencedEvent(Event(Head + "<conferenceConnections><connectionListItem><newConnection><callID>20</callID><deviceID>301</deviceID></newConnection>" +
+                "<endpoint><deviceID>301</deviceID></endpoint></connectionListItem></conferenceConnections>" + Permitted + "</ConferencedEvent>"));
+            handler.OnConferencedEvent(Event(Head + "<conferenceConnections/>" + Permitted + "</ConferencedEvent>"));
+            Thread.Sleep(500);
+            CollectionAssert.Contains(client.Calls, "ConferencedCall(DesktopIntegration.Adapter.Conferencce, CallControlServices)");
+            Assert.AreEqual("ClearedCall(ConnectionID(), CallControlServices, aCDBusy)", client.Calls.Last());
+        }
     }
 }
