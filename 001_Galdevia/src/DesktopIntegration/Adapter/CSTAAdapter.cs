@@ -73,8 +73,6 @@ namespace DesktopIntegration.Adapter
         /// <summary>The server's monitor id, compared with each event's monitorCrossRefID.</summary>
         public string MonitorId { get; set; }
 
-        public ICSTAService Service { get { return _service; } }
-
         public bool Start(string serverUrl, string callbackUrl)
         {
             IsUserLoggedIn = true;
