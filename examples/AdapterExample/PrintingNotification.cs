@@ -35,6 +35,10 @@ namespace AdapterExample
             if (id != null) return "ConnectionID(" + string.Join(", ", id.Items.Select(Format)) + ")";
             var error = arg as AdapterError;
             if (error != null) return "AdapterError(" + Format(error.Message) + ")";
+            var conference = arg as Conferencce;
+            if (conference != null) return string.Format("Conference({0}, {1}, {2}, locked {3}, muted {4})", conference.ConnectionId, conference.PrimaryCall, Format(conference.Participants), conference.IsLocked, conference.IsMuted);
+            var participant = arg as Participant;
+            if (participant != null) return participant.Name + (participant.IsHeld ? " held" : "") + (participant.IsMuted ? " muted" : "") + (participant.IsActiveSpeaker ? " speaking" : "");
             var list = arg as IEnumerable;
             if (list != null) return "[" + string.Join(", ", list.Cast<object>().Select(Format)) + "]";
             return arg.ToString();
