@@ -171,21 +171,18 @@ namespace Galdevia.Tests
                 "<connectionListItem><newConnection><callID>20</callID><deviceID>301</deviceID></newConnection><endpoint><deviceID>301</deviceID></endpoint></connectionListItem>" +
                 "</conferenceConnections><conferencingDevice><deviceIdentifier>201</deviceIdentifier></conferencingDevice>" + Permitted)));
             // Each later event names the conference by its correlator id, C1, and a participant by its call id.
-            var steps = new[] {
-                E("MicrophoneMuteEvent", "<invokingDevice><deviceIdentifier>20</deviceIdentifier></invokingDevice><auditoryApparatus>C1</auditoryApparatus><microphoneMuteOn>true</microphoneMuteOn>"),
-                E("HeldEvent", "<heldConnection><callID>20</callID><deviceID>301</deviceID></heldConnection><holdingDevice><deviceIdentifier>301</deviceIdentifier></holdingDevice>" +
-                    "<callLinkageData><globalCallData><globalCallLinkageID><globallyUniqueCallLinkageID>C1</globallyUniqueCallLinkageID></globalCallLinkageID></globalCallData></callLinkageData>" + Permitted),
-                E("ConferenceLockedEvent", "<confUniqueId>C1</confUniqueId><isConfLocked>true</isConfLocked>"),
-                E("ConferenceActiveSpeakerEvent", "<conferenceId>C1</conferenceId><activeSpeakerParticipantId>20</activeSpeakerParticipantId>"),
-                E("MicrophoneMuteEvent", "<invokingDevice><deviceIdentifier>201</deviceIdentifier></invokingDevice><microphoneMuteOn>true</microphoneMuteOn>") };
-            var route = new Dictionary<string, Action<object>> { { "MicrophoneMuteEvent", handler.OnCallMutedEvent }, { "HeldEvent", handler.OnCallHeldEvent },
-                { "ConferenceLockedEvent", handler.OnConferenceLockedEvent }, { "ConferenceActiveSpeakerEvent", handler.OnConferenceActiveSpeakerEvent } };
-            foreach (var step in steps)
+            Action<Action<object>, string> step = (handle, xml) =>
             {
                 int before = client.Calls.Count;
-                route[step.Substring(1, step.IndexOf(' ') - 1)](Event(step));
+                handle(Event(xml));
                 EventLinkTests.WaitFor(() => client.Calls.Count > before);
-            }
+            };
+            step(handler.OnCallMutedEvent, E("MicrophoneMuteEvent", "<invokingDevice><deviceIdentifier>20</deviceIdentifier></invokingDevice><auditoryApparatus>C1</auditoryApparatus><microphoneMuteOn>true</microphoneMuteOn>"));
+            step(handler.OnCallHeldEvent, E("HeldEvent", "<heldConnection><callID>20</callID><deviceID>301</deviceID></heldConnection><holdingDevice><deviceIdentifier>301</deviceIdentifier></holdingDevice>" +
+                "<callLinkageData><globalCallData><globalCallLinkageID><globallyUniqueCallLinkageID>C1</globallyUniqueCallLinkageID></globalCallLinkageID></globalCallData></callLinkageData>" + Permitted));
+            step(handler.OnConferenceLockedEvent, E("ConferenceLockedEvent", "<confUniqueId>C1</confUniqueId><isConfLocked>true</isConfLocked>"));
+            step(handler.OnConferenceActiveSpeakerEvent, E("ConferenceActiveSpeakerEvent", "<conferenceId>C1</conferenceId><activeSpeakerParticipantId>20</activeSpeakerParticipantId>"));
+            step(handler.OnCallMutedEvent, E("MicrophoneMuteEvent", "<invokingDevice><deviceIdentifier>201</deviceIdentifier></invokingDevice><microphoneMuteOn>true</microphoneMuteOn>"));
             handler.OnConferencedEvent(Event(E("ConferencedEvent", Head + "<conferenceConnections/>" + Permitted)));
             CollectionAssert.AreEqual(new[] {
                 "CallInformationReceived(201, , 301, , ConnectionID(17, 201), CallControlServices, [CALLRECORDING, none, none])",
