@@ -59,9 +59,8 @@ namespace ServerConnector
         public void Deintialize()
         {
             logger.LogError("Galdevia Spaces", "Deinitialize called");
-            // This depends on CreateUser having succeeded. Until its callback runs, _userInstance
-            // is null.
-            _userInstance.Stop();
+            // Until CreateUser succeeds, _userInstance is null and there is no user to stop.
+            _userInstance?.Stop();
         }
 
         public void AddListener(ISpacesEvents evt)
@@ -72,7 +71,7 @@ namespace ServerConnector
         public List<string> ActiveConversationNames
         {
             // Keys are the other participants' addresses, one per conversation reported by the
-            // messaging service.
+            // messaging service or started by SendMessage.
             get { return _emailToConverstaionMap.Keys.ToList(); }
         }
         public List<Conversation> ActiveConversations
@@ -93,10 +92,10 @@ namespace ServerConnector
                     // Con_MessagesAdded.
                     conversation.MessagesAdded += Con_MessagesAdded;
                     // The key is the first active participant whose address differs from our own.
-                    // Dictionary.Add throws if that address is already mapped, so the catch below
-                    // also ends processing of the rest of this batch.
+                    // A conversation with no other participant, or with one already mapped, is not mapped.
                     var otherParticipnat = conversation.ActiveParticipants.Find(x=>x.Address != _selfEmailAddress);
-                    _emailToConverstaionMap.Add(otherParticipnat.Address, conversation); 
+                    if (otherParticipnat != null && !_emailToConverstaionMap.ContainsKey(otherParticipnat.Address))
+                        _emailToConverstaionMap.Add(otherParticipnat.Address, conversation); 
                 }
             }
             catch(Exception exp)
@@ -121,7 +120,7 @@ namespace ServerConnector
                     if (message.IsFromMe == true)
                         messageSenderEmail = _selfEmailAddress;
                     else
-                        messageSenderEmail = message.Recipients.Find(x=>x.Address != _selfEmailAddress).Address;
+                        messageSenderEmail = message.Recipients.Find(x=>x.Address != _selfEmailAddress)?.Address;
                     // Messages whose sender resolves to null or empty are not passed to listeners.
                     if (messageSenderEmail != null && messageSenderEmail != "")
                     {
@@ -165,20 +164,24 @@ namespace ServerConnector
             mediaconfig.VoIPAudioConfig = audio_conf;
             mediaconfig.VoIPVideoConfig = video_conf;
 
-            // Binding to the current dispatcher makes SDK callbacks and events run on this
-            // thread's dispatcher queue.
-            _spacesClient = new Client(_clientConfiguration,Dispatcher.CurrentDispatcher);
-            // Any user left from an earlier client is removed before a new one is created.
+            // Any user left from an earlier client is removed from that client before a new one is created.
             if (_userInstance != null)
             {
                 _spacesClient.RemoveUser(_userInstance, true);
             }
+            // Binding to the current dispatcher makes SDK callbacks and events run on this
+            // thread's dispatcher queue.
+            _spacesClient = new Client(_clientConfiguration,Dispatcher.CurrentDispatcher);
             // User creation completes asynchronously. The messaging handlers are attached only
-            // after it succeeds, so on failure listeners receive no initialization result.
+            // after it succeeds; on failure listeners are told initialization failed.
             _spacesClient.CreateUser(_userConfiguration, (userCreated, userEx) => {
                     if (userEx != null)
                     {
                         logger.LogError("Galdevia Spaces", $"user creation Failed");
+                        foreach (ISpacesEvents listener in m_listeners)
+                        {
+                            listener.OnInitializationComplete(false, userEx.HResult);
+                        }
                         return;
                     }
 
@@ -282,10 +285,10 @@ namespace ServerConnector
             if (conv == null)
             {
                 logger.LogError("Galdevia Spaces", "Creating new conversation");
-                // A conversation created here is not added to the map by this method. An entry
-                // appears only if the service later reports the conversation through the
-                // ConversationsAdded event.
+                // A conversation created here is mapped at once, so later messages to this address
+                // reuse it. It is tracked when the service reports it through the ConversationsAdded event.
                 conv = _messagingService.CreateConversation(MessagingProviderType.ZANG);
+                _emailToConverstaionMap[email] = conv;
                 // Errors from adding the participant are ignored, and the message is created
                 // without waiting for the participant add or Start to finish.
                 conv.AddParticipantAddresses(new List<string>() { email }, (sender, list, exception) => { });

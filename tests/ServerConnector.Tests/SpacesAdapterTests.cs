@@ -11,10 +11,10 @@ namespace ServerConnector.Tests
     {
         class Recorder : ISpacesEvents
         {
-            public int Completions;
+            public int Completions, Failures;
             public List<string> Received = new List<string>();
             public void OnInstantMessageReceived(string sender, string message, string date) { Received.Add(sender + ": " + message); }
-            public void OnInitializationComplete(bool success, int code) { if (success) Completions++; }
+            public void OnInitializationComplete(bool success, int code) { if (success) Completions++; else Failures++; }
             public void OnMessagingServiceUnavailable() { }
         }
 
@@ -47,14 +47,28 @@ namespace ServerConnector.Tests
         }
 
         [Test]
+        public void RejectedAccessTokenReportsFailureAndDeinitializes()
+        {
+            var recorder = new Recorder();
+            var adapter = new CSDKSpacesAdapter();
+            adapter.AddListener(recorder);
+            adapter.Initialize("not-an-address", "frank@example.com", new string[0]);
+            Pump(() => recorder.Failures == 1);
+            Assert.AreEqual(1, recorder.Failures);
+            Assert.DoesNotThrow(adapter.Deintialize);
+        }
+
+        [Test]
         public void SentMessageReachesTheOtherAdaptersListener()
         {
             var alice = SignIn("alice@example.com", new Recorder());
             var bobRecorder = new Recorder();
             var bob = SignIn("bob@example.com", bobRecorder);
             alice.SendMessage("bob@example.com", "Hello Bob");
-            Pump(() => bobRecorder.Received.Count == 1);
-            CollectionAssert.AreEqual(new[] { "alice@example.com: Hello Bob" }, bobRecorder.Received);
+            alice.SendMessage("bob@example.com", "Still there?");
+            Pump(() => bobRecorder.Received.Count == 2);
+            CollectionAssert.AreEqual(new[] { "alice@example.com: Hello Bob", "alice@example.com: Still there?" }, bobRecorder.Received);
+            Assert.AreEqual(1, bob.ActiveConversations.Count);
             alice.Deintialize();
             bob.Deintialize();
         }
@@ -65,7 +79,7 @@ namespace ServerConnector.Tests
             var recorder = new Recorder();
             var dave = SignIn("dave@example.com", recorder);
             var erin = SignIn("erin@example.com", new Recorder());
-            dave.ValidateEmailAddresses(new[] { "erin@example.com" });
+            dave.ValidateEmailAddresses(new[] { "erin@example.com", "nobody@example.com" });
             Pump(() => recorder.Completions == 2);
             Assert.IsTrue(dave.IsEmailAddressValid("erin@example.com"));
             Assert.IsFalse(dave.IsEmailAddressValid("nobody@example.com"));
