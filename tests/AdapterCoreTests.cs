@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -33,8 +35,8 @@ namespace Galdevia.Tests
             Assert.AreEqual("305", back.calledDirectoryNumber.Value);
         }
 
-        [Test]
-        public void ConnectRefusesAHandshakeThatIsNotSwitchingProtocols()
+        /// <summary>Runs Connect against a one-shot server that reads the request lines and then answers with reply.</summary>
+        static WebSocket Handshake(byte[] reply, List<string> request, Dictionary<string, string> headers)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -45,18 +47,35 @@ namespace Galdevia.Tests
                 {
                     var stream = client.GetStream();
                     var reader = new StreamReader(stream);
-                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
-                    var reply = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 400 Bad Request\r\n\r\n");
+                    string line;
+                    while (!string.IsNullOrEmpty(line = reader.ReadLine())) request.Add(line);
                     stream.Write(reply, 0, reply.Length);
                     Thread.Sleep(200);
                 }
             });
             server.Start();
             var socket = new WebSocket(new Uri("ws://127.0.0.1:" + port + "/events"));
-            var ex = Assert.Throws<WebSocketServiceException>(() => socket.Connect());
-            Assert.AreEqual(WebSocketServiceExceptionType.InvalidHandshakeResponse, ex.Type);
-            server.Join();
-            listener.Stop();
+            socket.SetHeaders(headers);
+            try { socket.Connect(); }
+            finally { server.Join(); listener.Stop(); }
+            return socket;
+        }
+
+        [Test]
+        public void ConnectChecksTheHandshakeAndKeepsTheFrameAfterIt()
+        {
+            var headers = new Dictionary<string, string> { { "Sec-WebSocket-Key", "s1" }, { "X-Client", "tests" } };
+            foreach (var refusal in new[] { "HTTP/1.1 400 Bad Request\r\n\r\n", "" })
+            {
+                var ex = Assert.Throws<WebSocketServiceException>(() => Handshake(System.Text.Encoding.ASCII.GetBytes(refusal), new List<string>(), headers));
+                Assert.AreEqual(WebSocketServiceExceptionType.InvalidHandshakeResponse, ex.Type);
+            }
+            var request = new List<string>();
+            var reply = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 101 Switching Protocols\r\nUpgrade: websocket\r\nConnection: Upgrade\r\n\r\n")
+                .Concat(new byte[] { 0x81, 5 }).Concat(System.Text.Encoding.ASCII.GetBytes("hello")).ToArray();
+            var socket = Handshake(reply, request, headers);
+            CollectionAssert.IsSubsetOf(new[] { "Sec-WebSocket-Key: s1", "X-Client: tests" }, request);
+            Assert.AreEqual("hello", socket.Receive());
         }
     }
 }

@@ -126,6 +126,7 @@ namespace Galdevia.Tests
         [Test]
         public void PostedBatchArrivesInEvents()
         {
+            client.Config.applicationID = null;
             var url = "http://127.0.0.1:" + FreePort() + "/galdevia";
             var service = new CSTAService(client, adapter);
             Assert.IsTrue(service.Start("", url));

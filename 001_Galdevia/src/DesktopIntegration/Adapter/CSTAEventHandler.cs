@@ -1444,9 +1444,9 @@ namespace DesktopIntegration.Adapter
                     }
                     else
                     {
-                        // The null check sits inside the loop, so a missing conferencing device
-                        // raises one AdapterError for each participant.
+                        // A missing conferencing device raises one AdapterError and ends the loop.
                         _client.AdapterErrorOccured(new AdapterError("Conferencing device is null.Adhoc Conference should always contain the conferencing device..."));
+                        break;
                     }
                         
                 }

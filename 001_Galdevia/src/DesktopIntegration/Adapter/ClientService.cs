@@ -33,7 +33,7 @@ namespace DesktopIntegration.Adapter
         private bool _Initalized;
         private ServiceHost _CSTAServiceHost = null;
         private ICSTAService service = null;
-        private ILogger adapterLogger = null;
+        private ILogger adapterLogger = DummmyLogger.Instance;
         /// <summary>
         /// Sets ClassType on every read because the DummmyLogger fallback is one shared instance
         /// that CSTAService also stamps.
@@ -53,7 +53,7 @@ namespace DesktopIntegration.Adapter
             try
             {
                 // adapterLogger is assigned only when the client carries a Config with an
-                // applicationID; otherwise it stays null and AdapterLogger returns null.
+                // applicationID; otherwise it stays the DummmyLogger fallback.
                 if (client != null && client.Config != null && client.Config.applicationID != null)
                 {
                     adapterLogger = LoggingService.GetLogger(typeof(ClientServiceHost), client.Config.applicationID);
@@ -197,7 +197,7 @@ namespace DesktopIntegration.Adapter
         private Deserilizer deSel = null;
         private INotification _client = null;
         private ClientServiceHost serviceHost;
-        private ILogger adapterLogger = null;
+        private ILogger adapterLogger = DummmyLogger.Instance;
         public ILogger AdapterLogger
         {
             get
@@ -446,6 +446,7 @@ namespace DesktopIntegration.Adapter
                 StopProcessingEventQueue();
                 if (serviceHost != null)
                 {
+                    serviceStarted = false;
                     return serviceHost.Close();
                 }
                 else

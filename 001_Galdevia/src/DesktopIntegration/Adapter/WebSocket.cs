@@ -93,7 +93,6 @@ namespace DesktopIntegration.Adapter
                  foreach (KeyValuePair<String, String> header in mHeaders)
                  {
                      sb.Append(header.Key + ": " + header.Value + "\r\n");
-                     break;
                  }
              }
 
@@ -114,23 +113,23 @@ namespace DesktopIntegration.Adapter
                  {
                      mStream.Write(bytes, 0, bytes.Length);
 
-                     StreamReader reader = new StreamReader(mStream);
-                     String line = reader.ReadLine();
-                     if (!line.StartsWith("HTTP/1.1 101"))
+                     String line = ReadHandshakeLine(mStream);
+                     if (line == null || !line.StartsWith("HTTP/1.1 101"))
                      {
                          throw new WebSocketServiceException("Invalid handshake response. Header 1 :"+line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
                      }
+                     while (!string.IsNullOrEmpty(ReadHandshakeLine(mStream))) { }
                  }
                  else
                  {
                      this.fSslStream.Write(bytes, 0, bytes.Length);
 
-                     System.IO.StreamReader sreader = new System.IO.StreamReader(this.fSslStream);
-                     String line = sreader.ReadLine();
-                     if (!line.StartsWith("HTTP/1.1 101"))
+                     String line = ReadHandshakeLine(this.fSslStream);
+                     if (line == null || !line.StartsWith("HTTP/1.1 101"))
                      {
                          throw new WebSocketServiceException("Invalid handshake response. Header 1 :"+line, WebSocketServiceExceptionType.InvalidHandshakeResponse);
                      }
+                     while (!string.IsNullOrEmpty(ReadHandshakeLine(this.fSslStream))) { }
                  }
 
 
@@ -401,6 +400,16 @@ namespace DesktopIntegration.Adapter
          }
 
          #region private static methods
+
+         /// <summary>Reads one handshake response line byte by byte, so no frame bytes after it are consumed; null at end of stream.</summary>
+         private static String ReadHandshakeLine(Stream stream)
+         {
+             StringBuilder line = new StringBuilder();
+             int b;
+             while ((b = stream.ReadByte()) != -1 && b != '\n')
+                 line.Append((char)b);
+             return b == -1 && line.Length == 0 ? null : line.ToString().TrimEnd('\r');
+         }
 
          private static TcpClient CreateSocket(Uri url)
          {

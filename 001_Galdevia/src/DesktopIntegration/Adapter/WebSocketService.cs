@@ -33,7 +33,7 @@ namespace DesktopIntegration.Adapter
     {
         Deserilizer deSel;
         private INotification _client;
-        private ILogger adapterLogger;
+        private ILogger adapterLogger = DummmyLogger.Instance;
         /// <summary>
         /// Adapter instance
         /// </summary>
@@ -226,7 +226,8 @@ namespace DesktopIntegration.Adapter
                     string eventBatch = sr.ReadToEnd();
                     sr.Close();
                     AdapterLogger.LogInfo("GetCallEvents", "Events Batch received : " + eventBatch.Trim());
-                    eventQueue.Enqueue(eventBatch);
+                    lock (((System.Collections.ICollection)eventQueue).SyncRoot)
+                        eventQueue.Enqueue(eventBatch);
                     AdapterLogger.LogInfo("GetCallEvents", "Event batch queued in event queue");
                     eventArrived.Set();
                 }
@@ -247,7 +248,8 @@ namespace DesktopIntegration.Adapter
             try
             {
                 AdapterLogger.LogInfo("GetCallEvents", "Events Batch received : " + request.Trim());
-                eventQueue.Enqueue(request);
+                lock (((System.Collections.ICollection)eventQueue).SyncRoot)
+                    eventQueue.Enqueue(request);
                 AdapterLogger.LogInfo("GetCallEvents", "Event batch queued in event queue");
                 eventArrived.Set();
             }
