@@ -13,24 +13,24 @@ namespace Galdevia.Tests
     public class AdapterCoreTests
     {
         [Test]
-        public void DeserilizerTurnsAnEventElementIntoItsTypedObject()
+        public void DeserializerTurnsAnEventElementIntoItsTypedObject()
         {
             var xml = "<DeliveredEvent xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><connection><callID>17</callID><deviceID>201</deviceID></connection></DeliveredEvent>";
-            var obj = new Deserilizer().Deserlize("DeliveredEvent", xml) as DeliveredEvent;
+            var obj = new Deserializer().Deserialize("DeliveredEvent", xml) as DeliveredEvent;
             Assert.IsNotNull(obj);
             Assert.AreEqual("17", obj.connection.Items[0]);
             Assert.AreEqual("201", obj.connection.Items[1].ToString());
-            Assert.IsNull(new Deserilizer().Deserlize("NoSuchEvent", "<NoSuchEvent/>"));
+            Assert.IsNull(new Deserializer().Deserialize("NoSuchEvent", "<NoSuchEvent/>"));
         }
 
         [Test]
-        public void ProxyMakeCallSurvivesDeserilizerAndSerializer()
+        public void ProxyMakeCallSurvivesDeserializerAndSerializer()
         {
             var xml = "<ProxyMakeCall xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed4\"><callingDevice>201</callingDevice><calledDirectoryNumber>305</calledDirectoryNumber></ProxyMakeCall>";
-            var call = new Deserilizer().Deserlize("ProxyMakeCall", xml) as ProxyMakeCall;
+            var call = new Deserializer().Deserialize("ProxyMakeCall", xml) as ProxyMakeCall;
             Assert.IsNotNull(call);
             Assert.AreEqual("201", call.callingDevice.Value);
-            var back = new Deserilizer().Deserlize("ProxyMakeCall", new Serializer().Serialize(call)) as ProxyMakeCall;
+            var back = new Deserializer().Deserialize("ProxyMakeCall", new Serializer().Serialize(call)) as ProxyMakeCall;
             Assert.IsNotNull(back);
             Assert.AreEqual("305", back.calledDirectoryNumber.Value);
         }

@@ -27,7 +27,7 @@ namespace Galdevia.Tests
 
         static object Event(string xml)
         {
-            return new Deserilizer().Deserlize(xml.Substring(1, xml.IndexOf(' ') - 1), xml);
+            return new Deserializer().Deserialize(xml.Substring(1, xml.IndexOf(' ') - 1), xml);
         }
 
         /// <summary>One event element in the CSTA namespace.</summary>

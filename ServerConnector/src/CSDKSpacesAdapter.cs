@@ -32,7 +32,7 @@ namespace ServerConnector
         private  Client _spacesClient;
         private  User _userInstance;
         private List<Conversation> _conversations = new List<Conversation>();
-        private Dictionary<string, Conversation> _emailToConverstaionMap = new Dictionary<string, Conversation>();
+        private Dictionary<string, Conversation> _emailToConversationMap = new Dictionary<string, Conversation>();
         private ILogger logger = LoggingService.GetLogger(typeof(HehServer), "SoftConsole");
         public List<ISpacesEvents> m_listeners = new List<ISpacesEvents>();
         private MessagingService _messagingService;
@@ -72,7 +72,7 @@ namespace ServerConnector
         {
             // Keys are the other participants' addresses, one per conversation reported by the
             // messaging service or started by SendMessage.
-            get { return _emailToConverstaionMap.Keys.ToList(); }
+            get { return _emailToConversationMap.Keys.ToList(); }
         }
         public List<Conversation> ActiveConversations
         {
@@ -93,9 +93,9 @@ namespace ServerConnector
                     conversation.MessagesAdded += Con_MessagesAdded;
                     // The key is the first active participant whose address differs from our own.
                     // A conversation with no other participant, or with one already mapped, is not mapped.
-                    var otherParticipnat = conversation.ActiveParticipants.Find(x=>x.Address != _selfEmailAddress);
-                    if (otherParticipnat != null && !_emailToConverstaionMap.ContainsKey(otherParticipnat.Address))
-                        _emailToConverstaionMap.Add(otherParticipnat.Address, conversation); 
+                    var otherParticipant = conversation.ActiveParticipants.Find(x=>x.Address != _selfEmailAddress);
+                    if (otherParticipant != null && !_emailToConversationMap.ContainsKey(otherParticipant.Address))
+                        _emailToConversationMap.Add(otherParticipant.Address, conversation); 
                 }
             }
             catch(Exception exp)
@@ -278,9 +278,9 @@ namespace ServerConnector
             Conversation conv = null;
             // An existing conversation is reused only when a reported conversation already has
             // this address as its other participant.
-            if (_emailToConverstaionMap.Keys.Contains(email))
+            if (_emailToConversationMap.Keys.Contains(email))
             {
-                conv = _emailToConverstaionMap[email];
+                conv = _emailToConversationMap[email];
             }
             if (conv == null)
             {
@@ -288,7 +288,7 @@ namespace ServerConnector
                 // A conversation created here is mapped at once, so later messages to this address
                 // reuse it. It is tracked when the service reports it through the ConversationsAdded event.
                 conv = _messagingService.CreateConversation(MessagingProviderType.ZANG);
-                _emailToConverstaionMap[email] = conv;
+                _emailToConversationMap[email] = conv;
                 // Errors from adding the participant are ignored, and the message is created
                 // without waiting for the participant add or Start to finish.
                 conv.AddParticipantAddresses(new List<string>() { email }, (sender, list, exception) => { });
@@ -320,7 +320,7 @@ namespace ServerConnector
             addressValidationWatcher.DataRetrievalCollectionChanged -= AddressValidationWatcher_DataRetrievalCollectionChanged;
             addressValidationWatcher.DataRetrievalCollectionChanged += AddressValidationWatcher_DataRetrievalCollectionChanged;
             // Null or empty input starts no request, so the completion event never fires for it.
-            if (emails != null && emails != null && emails.Length > 0)
+            if (emails != null && emails.Length > 0)
                 _messagingService.ValidateAddresses(addressValidationWatcher, emails.ToList());
         }
 
@@ -328,7 +328,7 @@ namespace ServerConnector
         {
             addressValidationWatcher.DataRetrievalCollectionChanged -= AddressValidationWatcher_DataRetrievalCollectionChanged;
             addressValidationWatcher.DataRetrievalCollectionChanged += AddressValidationWatcher_DataRetrievalCollectionChanged;
-            if (emails != null && emails != null && emails.Count > 0)
+            if (emails != null && emails.Count > 0)
             {
                 logger.LogError("Galdevia Spaces", $"Validating emails. Total - {emails.Count}");
                 _messagingService.ValidateAddresses(addressValidationWatcher, emails);

@@ -1,5 +1,5 @@
 // CSTA (ECMA-323 ed4) event and part types that the event handler and INotification read, with only
-// the members they read. Event classes sit in the global namespace with [XmlRoot], so that Deserilizer
+// the members they read. Event classes sit in the global namespace with [XmlRoot], so that Deserializer
 // finds them by element name. CallCharacteristics, CSTAPrivateData, SecurityInfo and the calling/called
 // device classes at the end were moved here from cdr.cs.
 using System.Xml.Serialization;

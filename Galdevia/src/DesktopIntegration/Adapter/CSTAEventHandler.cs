@@ -33,7 +33,7 @@ namespace DesktopIntegration.Adapter
         /// down.
         /// </summary>
         IAdapter adapter;
-        Deserilizer deserializer = null;
+        Deserializer deserializer = null;
         /// <summary>
         /// Holds one Conferencce per conference id, where the id is the decoded correlatorData.
         /// Only OnConferencedEvent adds or removes entries; the cleared, held, retrieved, muted,
@@ -78,7 +78,7 @@ namespace DesktopIntegration.Adapter
 		{
 			_client = client;
             adapter = _adapter;
-            deserializer = new Deserilizer();
+            deserializer = new Deserializer();
             // Logging is set up only when client, client.Config and applicationID are all present.
             // Otherwise adapterLogger stays null, so every AdapterLogger call in the handlers
             // relies on that constructor input.
@@ -91,9 +91,9 @@ namespace DesktopIntegration.Adapter
                 catch (Exception)
                 {
                     // If GetLogger throws, construction still succeeds and falls back to the
-                    // DummmyLogger singleton, with its ClassType set to this class.
-                    DummmyLogger.Instance.ClassType = typeof(CSTAEventHandler);
-                    adapterLogger = DummmyLogger.Instance;
+                    // DummyLogger singleton, with its ClassType set to this class.
+                    DummyLogger.Instance.ClassType = typeof(CSTAEventHandler);
+                    adapterLogger = DummyLogger.Instance;
                 }
             }
 		}
@@ -176,7 +176,7 @@ namespace DesktopIntegration.Adapter
                             // names stay empty. The notification still goes out, without names.
                             if (deliveredEvent.extensions.privateData != null && deliveredEvent.extensions.privateData.@private != null)
                             {
-                                object dataInfo = deserializer.Deserlize(typeof(additionalCallInfo).Name, deliveredEvent.extensions.privateData.@private.Any[0].InnerXml);
+                                object dataInfo = deserializer.Deserialize(typeof(additionalCallInfo).Name, deliveredEvent.extensions.privateData.@private.Any[0].InnerXml);
                                 if (dataInfo is additionalCallInfo)
                                 {
                                     callingName = ((additionalCallInfo)dataInfo).callingPartyInfo.callerName;
@@ -314,15 +314,15 @@ namespace DesktopIntegration.Adapter
                             // element with intValue 2 at index 0 sets nothing.
                             if (evtData.extensions.privateData.@private.Any.Length > 0)
                             {
-                                value1 = deserializer.Deserlize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[0].OuterXml);
+                                value1 = deserializer.Deserialize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[0].OuterXml);
                             }
                             if (evtData.extensions.privateData.@private.Any.Length > 1)
                             {
-                                value2 = deserializer.Deserlize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[1].OuterXml);
+                                value2 = deserializer.Deserialize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[1].OuterXml);
                             }
                             if (evtData.extensions.privateData.@private.Any.Length > 2)
                             {
-                                value3 = deserializer.Deserlize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[2].OuterXml);
+                                value3 = deserializer.Deserialize(typeof(additionalInfo).Name, evtData.extensions.privateData.@private.Any[2].OuterXml);
                             }
                             // Slot 0 is filled only when element 0 has intValue 1 and booleanFlag
                             // true. For example, intValue 1 with booleanFlag false leaves the slot
@@ -379,12 +379,12 @@ namespace DesktopIntegration.Adapter
                         {
                             object dataInfo = null;
                             // Each private element is tried in turn as additionalCallInfo from its
-                            // InnerXml, and the loop stops at the first one for which Deserlize
+                            // InnerXml, and the loop stops at the first one for which Deserialize
                             // returns non-null. Names are taken only if that result is an
                             // additionalCallInfo; otherwise both stay empty.
                             for (int i = 0; i < evtData.extensions.privateData.@private.Any.Length; i++)
                             {
-                                dataInfo = deserializer.Deserlize(typeof(additionalCallInfo).Name, evtData.extensions.privateData.@private.Any[i].InnerXml);
+                                dataInfo = deserializer.Deserialize(typeof(additionalCallInfo).Name, evtData.extensions.privateData.@private.Any[i].InnerXml);
                                 if (dataInfo != null)
                                 {
                                     break;
@@ -504,15 +504,15 @@ namespace DesktopIntegration.Adapter
                             value3 = null;
                             if (establishedEvent.extensions.privateData.@private.Any.Length > 0)
                             {
-                                value1 = deserializer.Deserlize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[0].OuterXml);
+                                value1 = deserializer.Deserialize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[0].OuterXml);
                             }
                             if (establishedEvent.extensions.privateData.@private.Any.Length > 1)
                             {
-                                value2 = deserializer.Deserlize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[1].OuterXml);
+                                value2 = deserializer.Deserialize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[1].OuterXml);
                             }
                             if (establishedEvent.extensions.privateData.@private.Any.Length > 2)
                             {
-                                value3 = deserializer.Deserlize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[2].OuterXml);
+                                value3 = deserializer.Deserialize(typeof(additionalInfo).Name, establishedEvent.extensions.privateData.@private.Any[2].OuterXml);
                             }
                             if (value1 != null && value1 is additionalInfo)
                             {
@@ -1302,7 +1302,7 @@ namespace DesktopIntegration.Adapter
                    // Participant names and held state come from the first private element, parsed
                    // as additionalConferenceInfo. Entries whose number matches no participant are
                    // skipped.
-                   object dataInfo = deserializer.Deserlize(typeof(additionalConferenceInfo).Name, conference.extensions.privateData.@private.Any[0].InnerXml);
+                   object dataInfo = deserializer.Deserialize(typeof(additionalConferenceInfo).Name, conference.extensions.privateData.@private.Any[0].InnerXml);
                    if (dataInfo is additionalConferenceInfo && ((additionalConferenceInfo)dataInfo).participants != null)
                    {
                        foreach (conferenceParticipantInfo participantInfo in ((additionalConferenceInfo)dataInfo).participants)

@@ -30,12 +30,12 @@ namespace DesktopIntegration.Adapter
         /// <summary>
         /// Becomes true when the host raises Opened and false again when it raises Faulted.
         /// </summary>
-        private bool _Initalized;
+        private bool _Initialized;
         private ServiceHost _CSTAServiceHost = null;
         private ICSTAService service = null;
-        private ILogger adapterLogger = DummmyLogger.Instance;
+        private ILogger adapterLogger = DummyLogger.Instance;
         /// <summary>
-        /// Sets ClassType on every read because the DummmyLogger fallback is one shared instance
+        /// Sets ClassType on every read because the DummyLogger fallback is one shared instance
         /// that CSTAService also stamps.
         /// </summary>
         public ILogger AdapterLogger
@@ -53,7 +53,7 @@ namespace DesktopIntegration.Adapter
             try
             {
                 // adapterLogger is assigned only when the client carries a Config with an
-                // applicationID; otherwise it stays the DummmyLogger fallback.
+                // applicationID; otherwise it stays the DummyLogger fallback.
                 if (client != null && client.Config != null && client.Config.applicationID != null)
                 {
                     adapterLogger = LoggingService.GetLogger(typeof(ClientServiceHost), client.Config.applicationID);
@@ -61,8 +61,8 @@ namespace DesktopIntegration.Adapter
             }
             catch (Exception)
             {
-                DummmyLogger.Instance.ClassType = typeof(ClientServiceHost);
-                adapterLogger = DummmyLogger.Instance;
+                DummyLogger.Instance.ClassType = typeof(ClientServiceHost);
+                adapterLogger = DummyLogger.Instance;
             }
         }
 
@@ -127,14 +127,14 @@ namespace DesktopIntegration.Adapter
 
         void _CSTAServiceHost_Opened(object sender, EventArgs e)
         {
-            this._Initalized = true;
+            this._Initialized = true;
         }
 
         void _CSTAServiceHost_Faulted(object sender, EventArgs e)
         {
-            if (this._Initalized)
+            if (this._Initialized)
             {
-                this._Initalized = false;
+                this._Initialized = false;
             }
         }
 
@@ -194,10 +194,10 @@ namespace DesktopIntegration.Adapter
     [ServiceBehavior(ConcurrencyMode = ConcurrencyMode.Single, InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
     public class CSTAService : ICSTAService
     {
-        private Deserilizer deSel = null;
+        private Deserializer deserializer = null;
         private INotification _client = null;
         private ClientServiceHost serviceHost;
-        private ILogger adapterLogger = DummmyLogger.Instance;
+        private ILogger adapterLogger = DummyLogger.Instance;
         public ILogger AdapterLogger
         {
             get
@@ -227,7 +227,7 @@ namespace DesktopIntegration.Adapter
         public CSTAService(INotification client, IAdapter adapter)
         {
             _adapter = adapter;
-            deSel = new Deserilizer();
+            deserializer = new Deserializer();
             _client = client;
             _events = new ObservableCollection<object>();
             if (client != null && client.Config != null && client.Config.applicationID != null)
@@ -238,8 +238,8 @@ namespace DesktopIntegration.Adapter
                 }
                 catch (Exception)
                 {
-                    DummmyLogger.Instance.ClassType = typeof(CSTAService);
-                    adapterLogger = DummmyLogger.Instance;
+                    DummyLogger.Instance.ClassType = typeof(CSTAService);
+                    adapterLogger = DummyLogger.Instance;
                 }
             }
         }
@@ -382,16 +382,16 @@ namespace DesktopIntegration.Adapter
                         index = node.Name.IndexOf(':');
                     }
                     // For "mxi:ProxyMakeCall" the index is 3, so Substring(4, 13) gives
-                    // "ProxyMakeCall", the class name Deserlize looks up.
+                    // "ProxyMakeCall", the class name Deserialize looks up.
                     var eventType = node.Name.Substring(index + 1, node.Name.Length - (index + 1));
                     eventTypeL = eventType;
                     sAllEvents = sAllEvents + eventType + ",";
                     // Unknown or malformed events come back as null and are left out of Events,
                     // and the rest of the batch goes on.
-                    var reilizedEvent = deSel.Deserlize(eventType, node.OuterXml);
-                    if (reilizedEvent != null)
+                    var deserializedEvent = deserializer.Deserialize(eventType, node.OuterXml);
+                    if (deserializedEvent != null)
                     {
-                        _events.Add(reilizedEvent);
+                        _events.Add(deserializedEvent);
                     }
                 }
                 AdapterLogger.LogInfo("ProcessEvents", "Events received : " + sAllEvents);

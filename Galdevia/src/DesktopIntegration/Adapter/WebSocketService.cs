@@ -31,9 +31,9 @@ namespace DesktopIntegration.Adapter
 
     public class WebSocketService : ICSTAService
     {
-        Deserilizer deSel;
+        Deserializer deserializer;
         private INotification _client;
-        private ILogger adapterLogger = DummmyLogger.Instance;
+        private ILogger adapterLogger = DummyLogger.Instance;
         /// <summary>
         /// Adapter instance
         /// </summary>
@@ -80,7 +80,7 @@ namespace DesktopIntegration.Adapter
         public WebSocketService(INotification client, IAdapter adapter)
         {
             _adapter = adapter;
-            deSel = new Deserilizer();
+            deserializer = new Deserializer();
             _client = client;
             _events = new ObservableCollection<object>();
 
@@ -94,8 +94,8 @@ namespace DesktopIntegration.Adapter
                 catch (Exception ex)
                 {
 
-                    DummmyLogger.Instance.ClassType = typeof(WebSocketService);
-                    adapterLogger = DummmyLogger.Instance;
+                    DummyLogger.Instance.ClassType = typeof(WebSocketService);
+                    adapterLogger = DummyLogger.Instance;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace DesktopIntegration.Adapter
         {
             bool writeEvents = false;
             string processingEventName = string.Empty;
-            string eventsRecived = string.Empty;
+            string eventsReceived = string.Empty;
             bool sessionIdPresent = false;
 
             try
@@ -156,14 +156,14 @@ namespace DesktopIntegration.Adapter
                             nodeTypeIndex = xmlNode.Name.IndexOf(':');
                         }
                         processingEventName = xmlNode.Name.Substring(nodeTypeIndex + 1, (xmlNode.Name.Length - (nodeTypeIndex + 1)));
-                        eventsRecived = (eventsRecived + processingEventName) + ",";
-                        object obj = deSel.Deserlize(processingEventName, xmlNode.OuterXml);
+                        eventsReceived = (eventsReceived + processingEventName) + ",";
+                        object obj = deserializer.Deserialize(processingEventName, xmlNode.OuterXml);
                         if (obj != null)
                         {
                             _events.Add(obj);
                         }
                     }
-                    AdapterLogger.LogInfo("ProcessEvents", "Events received : " + eventsRecived);
+                    AdapterLogger.LogInfo("ProcessEvents", "Events received : " + eventsReceived);
                 }
                 else
                 {
@@ -191,8 +191,8 @@ namespace DesktopIntegration.Adapter
                                     nodeTypeIndex = xmlNode.Name.IndexOf(':');
                                 }
                                 processingEventName = xmlNode.Name.Substring(nodeTypeIndex + 1, (xmlNode.Name.Length - (nodeTypeIndex + 1)));
-                                eventsRecived = (eventsRecived + processingEventName) + ",";
-                                object obj = deSel.Deserlize(processingEventName, xmlNode.OuterXml);
+                                eventsReceived = (eventsReceived + processingEventName) + ",";
+                                object obj = deserializer.Deserialize(processingEventName, xmlNode.OuterXml);
                                 if (obj != null)
                                 {
                                     _events.Add(obj);

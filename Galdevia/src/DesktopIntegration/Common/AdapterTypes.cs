@@ -63,9 +63,9 @@ namespace DesktopIntegration.Adapter
     }
 
     /// <summary>A logger that drops every line.</summary>
-    public class DummmyLogger : ILogger
+    public class DummyLogger : ILogger
     {
-        public static readonly DummmyLogger Instance = new DummmyLogger();
+        public static readonly DummyLogger Instance = new DummyLogger();
         public Type ClassType { get; set; }
         public void LogInfo(string method, string message) { }
         public void LogDebug(string method, string message) { }

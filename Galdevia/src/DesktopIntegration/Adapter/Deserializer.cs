@@ -1,6 +1,6 @@
 /*
  * Turns single call-control XML elements into typed objects and back with XmlSerializer.
- * Deserilizer chooses the target class from the element name and returns null instead of throwing.
+ * Deserializer chooses the target class from the element name and returns null instead of throwing.
  * Serializer is its counterpart for outgoing objects.
  */
 using DesktopIntegration;
@@ -12,28 +12,28 @@ using System.Xml.Serialization;
 
 namespace DesktopIntegration.Adapter
 {
-    class Deserilizer
+    class Deserializer
     {
         /// <summary>
-        /// Deserilizes a csta xml to object
+        /// Deserializes a csta xml to object
         /// </summary>
         /// <param name="eventType">event type</param>
         /// <param name="xmlData">csta xml</param>
         /// <returns>csta event as object</returns>
-        public object Deserlize(string eventType, string xmlData)
+        public object Deserialize(string eventType, string xmlData)
         {
             try
             {
                 TextReader reader = new StringReader(xmlData);
                 // The name must equal the full name of a type in the assembly that holds
-                // Deserilizer. A class such as ProxyMakeCall, declared outside any namespace,
+                // Deserializer. A class such as ProxyMakeCall, declared outside any namespace,
                 // matches its bare element name if it sits there.
-                Type type = typeof(Deserilizer).Assembly.GetType(eventType);
+                Type type = typeof(Deserializer).Assembly.GetType(eventType);
                 // Requiring XmlRootAttribute limits lookups to classes generated as root elements;
                 // other names log and yield null.
                 if (type == null || !type.IsDefined(typeof(XmlRootAttribute), false))
                 {
-                    Trace.WriteLine("Unknown event type in Deserlize : " + eventType);
+                    Trace.WriteLine("Unknown event type in Deserialize : " + eventType);
                     return null;
                 }
                 var xmlSerializer = new XmlSerializer(type);
@@ -43,14 +43,14 @@ namespace DesktopIntegration.Adapter
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
-                Trace.WriteLine("Exception in Deserlize : " + eventType + xmlData + ex.Message + ex.StackTrace);
+                Trace.WriteLine("Exception in Deserialize : " + eventType + xmlData + ex.Message + ex.StackTrace);
             }
             return null;
         }
     }
 
     /// <summary>
-    /// Serailizes a csta object to xml
+    /// Serializes a csta object to xml
     /// </summary>
     public class Serializer
     {
