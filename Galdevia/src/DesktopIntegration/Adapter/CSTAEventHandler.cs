@@ -782,8 +782,7 @@ namespace DesktopIntegration.Adapter
                 if (obj is FailedEvent)
                 {
                     Thread eventthread;
-                    Thread sixthread;
-                    ParameterizedThreadStart failparameterizedThreadStart = null;
+                    Thread deviceOnHookThread;
                     {
                         FailedEvent evtData = (FailedEvent)obj;
                         // The failing device's value picks the path. A non-null value sends
@@ -792,58 +791,50 @@ namespace DesktopIntegration.Adapter
                         // the caller's thread.
                         if (((DeviceID)evtData.failingDevice.Item).Value != null)
                         {
-                            if (failparameterizedThreadStart == null)
+                            ParameterizedThreadStart failedCallThreadStart = new ParameterizedThreadStart(delegate(object eventdata)
                             {
-                                failparameterizedThreadStart = new ParameterizedThreadStart(delegate(object eventdata)
+                                try
                                 {
-                                    try
-                                    {
-                                        DeviceID called = (DeviceID)evtData.calledDevice.Item;
-                                        DeviceID caller = (DeviceID)evtData.callingDevice.Item;
-                                        // FailedCall gets the called device value, the failed
-                                        // connection and the permitted services. A missing
-                                        // calledDevice or servicesPermitted throws inside the
-                                        // thread and is logged.
-                                        _client.FailedCall(called.Value, evtData.failedConnection, "", evtData.servicesPermitted.callControlServices);
-                                        AdapterLogger.LogDebug("OnCallFailedEvent", string.Format("Client notified of {0} with call id : {1}", "FailedCall", evtData.failedConnection.Items[0].ToString()));
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        AdapterLogger.LogError("OnCallFailedEvent", "Exception occured while notifying client", "EXCEPTION MESSAGE : " + ex.Message, "STACKTRACE : " + ex.StackTrace);
-                                    }
-                                    return;
-                                });
-                            }
-                            eventthread = new Thread(failparameterizedThreadStart);
+                                    DeviceID called = (DeviceID)evtData.calledDevice.Item;
+                                    DeviceID caller = (DeviceID)evtData.callingDevice.Item;
+                                    // FailedCall gets the called device value, the failed
+                                    // connection and the permitted services. A missing
+                                    // calledDevice or servicesPermitted throws inside the
+                                    // thread and is logged.
+                                    _client.FailedCall(called.Value, evtData.failedConnection, "", evtData.servicesPermitted.callControlServices);
+                                    AdapterLogger.LogDebug("OnCallFailedEvent", string.Format("Client notified of {0} with call id : {1}", "FailedCall", evtData.failedConnection.Items[0].ToString()));
+                                }
+                                catch (Exception ex)
+                                {
+                                    AdapterLogger.LogError("OnCallFailedEvent", "Exception occured while notifying client", "EXCEPTION MESSAGE : " + ex.Message, "STACKTRACE : " + ex.StackTrace);
+                                }
+                                return;
+                            });
+                            eventthread = new Thread(failedCallThreadStart);
                             eventthread.SetApartmentState(ApartmentState.STA);
                             eventthread.Start(obj);
                             return;
                         }
                     }
 
-                    ParameterizedThreadStart setdeviceonhookParameterizedThreadStart = null;
-                    if (setdeviceonhookParameterizedThreadStart == null)
+                    ParameterizedThreadStart deviceOnHookThreadStart = new ParameterizedThreadStart(delegate(object eventdata)
                     {
-                        setdeviceonhookParameterizedThreadStart = new ParameterizedThreadStart(delegate(object eventdata)
+                        try
                         {
-                            try
-                            {
-                                // DeviceOnHook carries no call data, so the client learns only
-                                // that the device went on hook.
-                                _client.DeviceOnHook();
-                                AdapterLogger.LogDebug("OnCallFailedEvent", string.Format("Client notified of {0}", "DeviceOnHook"));
-                            }
-                            catch (Exception ex)
-                            {
-                                AdapterLogger.LogError("OnCallFailedEvent", "Exception occured while notifying client", "EXCEPTION MESSAGE : " + ex.Message, "STACKTRACE : " + ex.StackTrace);
-                            }
-                            return;
-                        });
-
-                    }
-                    sixthread = new Thread(setdeviceonhookParameterizedThreadStart);
-                    sixthread.SetApartmentState(ApartmentState.STA);
-                    sixthread.Start(obj);
+                            // DeviceOnHook carries no call data, so the client learns only
+                            // that the device went on hook.
+                            _client.DeviceOnHook();
+                            AdapterLogger.LogDebug("OnCallFailedEvent", string.Format("Client notified of {0}", "DeviceOnHook"));
+                        }
+                        catch (Exception ex)
+                        {
+                            AdapterLogger.LogError("OnCallFailedEvent", "Exception occured while notifying client", "EXCEPTION MESSAGE : " + ex.Message, "STACKTRACE : " + ex.StackTrace);
+                        }
+                        return;
+                    });
+                    deviceOnHookThread = new Thread(deviceOnHookThreadStart);
+                    deviceOnHookThread.SetApartmentState(ApartmentState.STA);
+                    deviceOnHookThread.Start(obj);
 
                 }
             }

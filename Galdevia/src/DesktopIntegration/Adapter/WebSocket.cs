@@ -45,7 +45,7 @@ namespace DesktopIntegration.Adapter
          }
 
 
-     #region Openning handshake
+     #region Opening handshake
 
          public bool Connect()
          {
@@ -177,7 +177,7 @@ namespace DesktopIntegration.Adapter
              long length = Convert.ToInt64(sendBuffer.Length);
 
              // set the length header
-             byte payloadLength = length < 126 ? (byte)length : // 126 is "max" lengh in the initial 7 bits
+             byte payloadLength = length < 126 ? (byte)length : // 126 is "max" length in the initial 7 bits
                  length < 65536 ? (byte)126 : (byte)127;   // 16 bit extended length, otherwise 64 bit
              byte[] extLength =
                 payloadLength < 126 ? new byte[] { } :
@@ -188,7 +188,7 @@ namespace DesktopIntegration.Adapter
              {
                  int tmp = 1; // FIN bit
                  tmp <<= 3; // RSV-1, RSV-2, RSV-3 are off
-                 tmp = (tmp << 4) + 0x1; // text opcode
+                 tmp = (tmp << 4) + (int)Opcode.TEXT;
                  tmp = (tmp << 1) + 1; // MASK bit
                  tmp = (tmp << 7) + payloadLength;
 
@@ -201,7 +201,7 @@ namespace DesktopIntegration.Adapter
 
                  Byte[] key = createMaskingKey();
                  stream.Write(key, 0, key.Length);
-                 // finaly masking sendBuffer using key
+                 // finally masking sendBuffer using key
                  for (long i = 0L; i < sendBuffer.LongLength; ++i)
                  {
                      sendBuffer[i] = (byte)(sendBuffer[i] ^ key[i % 4]);
@@ -276,7 +276,7 @@ namespace DesktopIntegration.Adapter
 
          private byte[] GetDataFromWebSocketFrame(Byte[] header, Stream stream)
          {
-             Opcode opcode = (Opcode)(Byte)(header[0] & /*00001111*/ 15);
+             Opcode opcode = (Opcode)(header[0] & /*00001111*/ 15);
              Fin fin = (header[0] & /*10000000*/ 128) == 128 ? Fin.FINAL : Fin.MORE;
              // extract 7 bits of length
              Byte lenDesc = (Byte)(header[1] & /*01111111*/ 127);
@@ -320,7 +320,7 @@ namespace DesktopIntegration.Adapter
 
 
 
-             if (opcode == Opcode.TEXT || (byte)opcode == 0x0)
+             if (opcode == Opcode.TEXT || opcode == Opcode.CONT)
              {
                  // if data is fragmented then we need to collect all the data in a byte[] until fin != 0
                  // see http://tools.ietf.org/html/rfc6455#section-5.4 for more information
@@ -337,7 +337,7 @@ namespace DesktopIntegration.Adapter
              }
              if (fin == Fin.FINAL)
              {
-                 if (opcode == Opcode.TEXT || (byte)opcode == 0x0)
+                 if (opcode == Opcode.TEXT || opcode == Opcode.CONT)
                  {
 
                      Byte[] nonfragData = new Byte[NonFragmentedData.Length];
@@ -353,9 +353,7 @@ namespace DesktopIntegration.Adapter
          private string ConvertByteArrayToString(Byte[] input)
          {
              // Convert a byte array to a string using ASCII
-             ASCIIEncoding asciiEnc = new ASCIIEncoding();
-             string s = asciiEnc.GetString(input);
-             return s;
+             return new ASCIIEncoding().GetString(input);
          }
 
          private string ConvertByteArrayToUTF8String(Byte[] input)
@@ -363,9 +361,7 @@ namespace DesktopIntegration.Adapter
              if (input != null)
              {
                  // Convert a byte array to a string using UTF8
-                 UTF8Encoding utf8Enc = new UTF8Encoding();
-                 string s = utf8Enc.GetString(input);
-                 return s;
+                 return new UTF8Encoding().GetString(input);
              }
              return string.Empty;
 

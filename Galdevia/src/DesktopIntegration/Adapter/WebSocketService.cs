@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Net;
 using System.Net.Sockets;
-using DesktopIntegration.Adapter;
 using System.Xml;
 using System.Security.Authentication;
 
@@ -271,7 +270,6 @@ namespace DesktopIntegration.Adapter
         /// and false, otherwise.</returns>
         public bool Start(string serverUrl, string callbackUrl)
         {
-            ThreadStart commsListener = null;
             try
             {
                 _callbackUrl = callbackUrl;
@@ -345,57 +343,54 @@ namespace DesktopIntegration.Adapter
 
 
                     // start the listening thread
-                    if (commsListener == null)
+                    ThreadStart commsListener = delegate ()
                     {
-                        commsListener = delegate ()
+                        while (mStartFlag)
                         {
-                            while (mStartFlag)
-                            {
                                 
-                                try
-                                {
-                                    var message = webSocket.Receive();
+                            try
+                            {
+                                var message = webSocket.Receive();
                                     
-                                    if (!string.IsNullOrEmpty(message))
-                                    {
+                                if (!string.IsNullOrEmpty(message))
+                                {
                                         
-                                        message = message.Trim('\0');
+                                    message = message.Trim('\0');
 
-                                        if (message != string.Empty)
-                                        {
-                                            GetCallEvents(message);
-                                        }
-                                    }
-                                    else
+                                    if (message != string.Empty)
                                     {
-                                        AdapterLogger.LogInfo("Start", "Empty/Null data received from server");
+                                        GetCallEvents(message);
                                     }
                                 }
-                                catch (Exception ex)
+                                else
                                 {
-                                    if (!mStartFlag) break; // Stop() closed the socket
-                                    mStartFlag = false;
-                                    if(ex is WebSocketServiceException)
-                                    {
-                                        if (LinkDown != null) LinkDown();
-                                        var reconnectionSuccess=false;
-                                        //this will help to reconnect to server in case server send some data not complete header of its frame
-                                        while (!reconnectionSuccess && _adapter.IsUserLoggedIn)
-                                        {
-                                            System.Threading.Thread.Sleep(10000);
-                                            reconnectionSuccess = Reconnect(ex);
-                                            mStartFlag = reconnectionSuccess;
-                                        }
-                                        if (reconnectionSuccess && LinkUp != null) LinkUp();
-                                    }
-                                    else
-                                    {
-                                        AdapterLogger.LogError("Start", "Exception occured while receive data on websocket", "EXCEPTION:" + ex.ToString());
-                                    } 
+                                    AdapterLogger.LogInfo("Start", "Empty/Null data received from server");
                                 }
                             }
-                        };
-                    }
+                            catch (Exception ex)
+                            {
+                                if (!mStartFlag) break; // Stop() closed the socket
+                                mStartFlag = false;
+                                if(ex is WebSocketServiceException)
+                                {
+                                    if (LinkDown != null) LinkDown();
+                                    var reconnectionSuccess=false;
+                                    //this will help to reconnect to server in case server send some data not complete header of its frame
+                                    while (!reconnectionSuccess && _adapter.IsUserLoggedIn)
+                                    {
+                                        System.Threading.Thread.Sleep(10000);
+                                        reconnectionSuccess = Reconnect((WebSocketServiceException)ex);
+                                        mStartFlag = reconnectionSuccess;
+                                    }
+                                    if (reconnectionSuccess && LinkUp != null) LinkUp();
+                                }
+                                else
+                                {
+                                    AdapterLogger.LogError("Start", "Exception occured while receive data on websocket", "EXCEPTION:" + ex.ToString());
+                                } 
+                            }
+                        }
+                    };
                     new Thread(commsListener).Start();
                 }
             }
@@ -412,15 +407,15 @@ namespace DesktopIntegration.Adapter
             return true;
         }
 
-        private bool Reconnect(Exception ex)
+        private bool Reconnect(WebSocketServiceException ex)
         {
             bool connected = false;
-            if (((WebSocketServiceException)ex).Type == WebSocketServiceExceptionType.EndOfStreamException ||
-                    ((WebSocketServiceException)ex).Type == WebSocketServiceExceptionType.NetworkFailure ||
-                    ((WebSocketServiceException)ex).Type == WebSocketServiceExceptionType.ErrorReadingDataFromStream ||
-                    ((WebSocketServiceException)ex).Type == WebSocketServiceExceptionType.ErrorWritingDataToStream)
+            if (ex.Type == WebSocketServiceExceptionType.EndOfStreamException ||
+                    ex.Type == WebSocketServiceExceptionType.NetworkFailure ||
+                    ex.Type == WebSocketServiceExceptionType.ErrorReadingDataFromStream ||
+                    ex.Type == WebSocketServiceExceptionType.ErrorWritingDataToStream)
             {
-                AdapterLogger.LogError("Start", "WebSocketServiceException occured while receive data on websocket", "EXCEPTION:" + ex.ToString() + "ExceptionType:" + ((WebSocketServiceException)ex).Type.ToString());
+                AdapterLogger.LogError("Start", "WebSocketServiceException occured while receive data on websocket", "EXCEPTION:" + ex.ToString() + "ExceptionType:" + ex.Type.ToString());
                 AdapterLogger.LogInfo("Start", "Websocket reconnecting to server...");
                 try
                 {
@@ -439,7 +434,7 @@ namespace DesktopIntegration.Adapter
                     AdapterLogger.LogInfo("Start", "Websocket reconnected to server.");
                 }
             }
-            if (_client != null && _client.Config != null && !_client.Config.LogoutOnHeartbeatFailure && ((WebSocketServiceException)ex).Type == WebSocketServiceExceptionType.SpecificIOException10054)
+            if (_client != null && _client.Config != null && !_client.Config.LogoutOnHeartbeatFailure && ex.Type == WebSocketServiceExceptionType.SpecificIOException10054)
             {
                 AdapterLogger.LogError("Start", "IOException occured while receive data on websocket", "EXCEPTION:" + ex.ToString());
                 AdapterLogger.LogInfo("Start", "Websocket reconnecting to server...");
