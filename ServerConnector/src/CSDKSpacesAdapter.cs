@@ -151,12 +151,12 @@ namespace ServerConnector
             _clientConfiguration = new ClientConfiguration("C:\\CSKConfigDir");
             // A new GUID is generated for every client, so each run identifies as a new instance.
             _clientConfiguration.UserAgentInstanceId = GenerateUserAgentInstanceId();
-            SecurityPolicyConfiguration _securityPolicyConfiguration = new SecurityPolicyConfiguration();
+            SecurityPolicyConfiguration securityPolicyConfiguration = new SecurityPolicyConfiguration();
             // The connection fails instead of continuing when the server certificate does not
             // match its host. A revocation check is also required.
-            _securityPolicyConfiguration.ContinueOnTlsServerIdentityFailure = false;
-            _securityPolicyConfiguration.RevocationCheckPolicy = SecurityPolicy.REQUIRED;
-            _clientConfiguration.SecurityPolicyConfiguration = _securityPolicyConfiguration;
+            securityPolicyConfiguration.ContinueOnTlsServerIdentityFailure = false;
+            securityPolicyConfiguration.RevocationCheckPolicy = SecurityPolicy.REQUIRED;
+            _clientConfiguration.SecurityPolicyConfiguration = securityPolicyConfiguration;
 
             MediaConfiguration mediaconfig = new MediaConfiguration();
             Galdevia.ClientServices.Media.VoIPConfigurationAudio audio_conf = new Galdevia.ClientServices.Media.VoIPConfigurationAudio();
@@ -188,11 +188,11 @@ namespace ServerConnector
                     logger.LogError("Galdevia Spaces", $"User creation successful.");
                     _userInstance = userCreated;
                     _userInstance.Start();
-                _messagingService = _userInstance.MessagingService;
-                _messagingService.MessagingServiceUnavailable += _messagingService_MessagingServiceUnavailable;
-                _messagingService.MessagingServiceAvailable += _messagingService_MessagingServiceAvailable;
-                _messagingService.MessagingProviderConversationsAdded += _messagingService_MessagingProviderConversationsAdded;
-                logger.LogError("Galdevia Spaces", $"user creation successful. exit");
+                    _messagingService = _userInstance.MessagingService;
+                    _messagingService.MessagingServiceUnavailable += _messagingService_MessagingServiceUnavailable;
+                    _messagingService.MessagingServiceAvailable += _messagingService_MessagingServiceAvailable;
+                    _messagingService.MessagingProviderConversationsAdded += _messagingService_MessagingProviderConversationsAdded;
+                    logger.LogError("Galdevia Spaces", $"user creation successful. exit");
                 });
             logger.LogError("Galdevia Spaces", $"CreateClientInstance Exist");
         }
